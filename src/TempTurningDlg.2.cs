@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
+using Mileria.GXW3.BusinessRule.UnitTool.IUnitToolCommonOperationControllerFXV;
 
 namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.TempTurningTypeFXV
 {
@@ -664,7 +665,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         /// <param name="bProted">プロト開始済みか否かの判定用(取得元の判定用)</param>
         private bool GetProtKind(GRID_DATA GridData, ref PROTKIND eRetProt, bool bProted = false)
         {
-            if (PROT_WAY.NOMAL == GridData.ParamData.ProtWay)
+            if (PROT_WAY.NORMAL == GridData.ParamData.ProtWay)
             {
                 // 目標値
                 eRetProt = PROTKIND.NOMAL;

@@ -9,16 +9,8 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Mileria.GXW3.Resource;
-using Mileria.GXW3.Resource.Managed;
-using Mileria.GXW3.HelpAssistant;
 using Mileria.GXW3.Resource.StringTable.Managed;
-using Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Interface;
-using Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Proxy;
-using Mileria.GXW3.Common;
-using Mileria.GXW3.Api.AppConfig.Interface;
 using C1.Win.C1FlexGrid;
-using Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Interface.TempTurning;
-using Mileria.GXW3.SecuritySystem.Managed;
 using System.Windows.Forms.DataVisualization.Charting;
 
 
@@ -193,9 +185,9 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                     switch (ProtKind)
                     {
                         case PROTKIND._NotSupport:
-                            // Unsupported kinds plot the measured value itself. The other kinds
-                            // use it as a width or offset around the target, and unlisted kinds
-                            // add no point.
+                        case PROTKIND.NOMAL:
+                            // Unsupported and plain kinds plot the measured value itself. The
+                            // other kinds use it as a width or offset around the target.
                             Chart.Series[i].Points.Add(new DataPoint(XValue, YValue));
                             break;
 
@@ -407,7 +399,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             {
                 double dViewValue = 0.0;
 
-                if (GridData.ParamData.chart_Type == CHART_TYPE.CHARTTYPE_SIGNAL)
+                if (GridData.ParamData.chart_Type == CHART_TYPE.IOSIGNAL)
                 {
                     // Signal items go to the I/O chart as whole numbers, without scaling.
                     bResult = showChart(this.m_chart_IOSignal, GridData, rawDateTimeValue, Convert.ToInt32(GridData.ParamData.ParamValue), false);
@@ -646,6 +638,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                     GridData.ParamData.chart_Type = item.Value.m_chart_Type;
                     GridData.ParamData.DeviceType = item.Value.m_deviceType;
                     GridData.ParamData.ProtWay = item.Value.m_protWay;
+                    GridData.ParamData.item = item.Value.m_index;
 
                     //プロット対象かどうか判定
                     GridData.ParamData.Dispgraph = GridData.ParamData.IsSupportItem();

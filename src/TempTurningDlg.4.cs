@@ -333,8 +333,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                     // Bit and selection values are plotted as step lines on the I/O signal chart
                     // and always use the primary axis, overriding the choice made above. All other
                     // values go to the buffer-memory chart as lines.
-                    if ((ENG_CHART_DISPLAY_TYPE.BIT == stParamGridData.ParamData.chart_Type)
-                        || (ENG_CHART_DISPLAY_TYPE.SELECT == stParamGridData.ParamData.chart_Type))
+                    if (CHART_TYPE.IOSIGNAL == stParamGridData.ParamData.chart_Type)
                     {
                         // ポイントの値に対応する Y 軸の種類の取得または設定
                         series.YAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;

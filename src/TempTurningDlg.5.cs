@@ -10,7 +10,6 @@ using Mileria.GXW3.Resource.StringTable;
 using Mileria.GXW3.Resource.StringTable.Managed;
 
 using System.Windows.Forms.DataVisualization.Charting;
-using TempTurningDlgCommon;
 
 namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.TempTurningTypeFXV
 {
@@ -316,7 +315,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                             // used in the colour, visibility and data loops.
                             ColumnList.Add(addInfo);
 
-                            if (CHART_TYPE.STEPWAVE == chParamPair.Value.m_chart_Type)
+                            if (CHART_TYPE.IOSIGNAL == chParamPair.Value.m_chart_Type)
                             {
                                 Series.YAxisType = AxisType.Primary;
                                 Series.ChartType = SeriesChartType.StepLine;
@@ -418,7 +417,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                     CHART_TYPE type = ColumnList[valueIndex - 1].chartType;
                     int argb = ColumnList[valueIndex - 1].iColorArgb;
                     bool bDisp = ColumnList[valueIndex - 1].bVisible;
-                    if (CHART_TYPE.STEPWAVE == type)
+                    if (CHART_TYPE.IOSIGNAL == type)
                     {
                         this.m_chart_IOSignal.Series[seriseIndex_IOSignal].Points.Add(point);
                         this.m_chart_IOSignal.Series[seriseIndex_IOSignal].Color = Color.FromArgb(argb);

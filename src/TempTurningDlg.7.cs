@@ -9,7 +9,6 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Microsoft.Win32;
-using StringTableAccessor = Mileria.GXW3.Resource.StringTable.Managed.StringTableAccessor;
 using StringTable = Mileria.GXW3.Resource.StringTable.Managed.StringTable;
 using Mileria.GXW3.Resource.StringTable.Managed;
 using C1.Win.C1FlexGrid;
@@ -602,7 +601,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         /// Function to return concrete instance of State according to control_mode
         /// </summary>
         /// <param name="controlMode">control_mode</param>
-        private void GetControlState(short controlMode, out State controlState)
+        internal void GetControlState(short controlMode, out State controlState)
         {
             // controlState is assigned on every path, so the out parameter is always set.
             switch (controlMode)
