@@ -464,7 +464,9 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             //モニタ中であればPCの現在時間を設定
             if (m_handller.GetMonitorStatus())
             {
-                this.m_dateTimePicker_DateTime.Text = System.DateTime.Now.ToLongTimeString();
+                // Set as a value: the time text is parsed with the picker's custom format under
+                // Mono, which a long time string does not match.
+                this.m_dateTimePicker_DateTime.Value = System.DateTime.Now;
             }
 
             // Cleared only after a full pass, so the axes are set up only on the first successful

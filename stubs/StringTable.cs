@@ -1,5 +1,5 @@
 // Stand-in for the host program's string table (Mileria.GXW3.Resource.StringTable.Managed).
-// Only the members the dialog uses are here. The texts are English and come from
+// Only the members the dialog names are here. The texts are English and come from
 // StringTable.txt, copied next to Stubs.dll; see the top of that file for its format.
 using System;
 using System.Collections.Generic;
@@ -693,5 +693,13 @@ namespace Mileria.GXW3.Resource.StringTable.Managed
         }
 
         #endregion
+    }
+
+    /// <summary>
+    /// Empty placeholder. The dialog never calls it, but src/TempTurningDlg.7.cs names it in a
+    /// using alias, which does not compile unless the type exists.
+    /// </summary>
+    public static class StringTableAccessor
+    {
     }
 }
