@@ -694,12 +694,4 @@ namespace Mileria.GXW3.Resource.StringTable.Managed
 
         #endregion
     }
-
-    /// <summary>
-    /// Empty placeholder. The dialog never calls it, but src/TempTurningDlg.7.cs names it in a
-    /// using alias, which does not compile unless the type exists.
-    /// </summary>
-    public static class StringTableAccessor
-    {
-    }
 }
