@@ -75,6 +75,8 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         public uint[] EIUpperLimit { get; protected set; }
         /// <summary>Lower limit of the E/I input, per channel</summary>
         public uint[] EILowerLimit { get; protected set; }
+        /// <summary>Sensor compensation value, per channel</summary>
+        public uint[] SensorComp { get; protected set; }
 
         /// <summary>
         /// Units this tool supports

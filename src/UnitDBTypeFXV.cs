@@ -63,6 +63,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             LowVoltLLimit                                       = new uint[UnitDBTypeFXV.size]{ 592u, 792u, 992u, 1193u };                       //  Input low input lower limit value
             EIUpperLimit                                        = new uint[UnitDBTypeFXV.size]{ 593u, 793u, 993u, 1194u };                       //  Upper limit of EI type
             EILowerLimit                                        = new uint[UnitDBTypeFXV.size]{ 594u, 794u, 994u, 1195u };                       //  Input lower limit of E/I input
+            SensorComp                                          = new uint[UnitDBTypeFXV.size]{ 550u, 750u, 950u, 1150u };                       //  Sensor compensation value
         }
     }
 }
