@@ -217,6 +217,65 @@ namespace TempTurning.Tests
         }
 
         [Fact]
+        public void Job09_MonitorSettingsChangeAxesAndIntervalAndBadInputChangesNothing()
+        {
+            Ui.Run(() =>
+            {
+                TempTurningDlg dlg = Ui.Open();
+                ChartArea area = Buffer(dlg).ChartAreas[0];
+                Ui.Answer(f =>
+                {
+                    Ui.Get<TextBox>(f, "m_textBox_MinVal_Left").Text = "0";
+                    Ui.Get<TextBox>(f, "m_textBox_MaxVal_Left").Text = "50";
+                    Ui.Get<TextBox>(f, "m_textBox_MinVal_Right").Text = "-100.0";
+                    Ui.Get<TextBox>(f, "m_textBox_MaxVal_Right").Text = "300.0";
+                    Ui.Get<TextBox>(f, "m_textBox_XAxis_Interval").Text = "10";
+                    Ui.Get<TextBox>(f, "m_textBox_ProtInterval").Text = "2";
+                    Ui.Get<Button>(f, "m_button_OK").PerformClick();
+                });
+                Ui.Click(dlg, "MenuItem_MonDlgSetting_Click");
+                Assert.Equal(new[] { 0d, 50d, -100d, 300d, 240d }, new[] { area.AxisY.Minimum, area.AxisY.Maximum, area.AxisY2.Minimum, area.AxisY2.Maximum, area.AxisX.ScaleView.Size });
+                Assert.Equal("0.0℃", area.AxisY2.LabelStyle.Format);
+                Assert.Equal(2000, Ui.Get<Timer>(dlg, "m_timer_Prot").Interval);
+
+                List<string> seen = null;
+                Ui.Answer(f =>
+                {
+                    Ui.Get<TextBox>(f, "m_textBox_MaxVal_Left").Text = "abc";
+                    seen = Ui.Reply(DialogResult.OK);
+                    Ui.Get<Button>(f, "m_button_OK").PerformClick();
+                    f.Close();
+                });
+                Ui.Click(dlg, "MenuItem_MonDlgSetting_Click");
+                Assert.Contains(seen, t => t != null && t.Contains("incorrect"));
+                Assert.Equal(50d, area.AxisY.Maximum);
+            });
+        }
+
+        [Fact]
+        public void Job10_RegistrationAddsAnItemThatIsMonitoredAndTraced()
+        {
+            Ui.Run(() =>
+            {
+                TempTurningDlg dlg = Ui.Open();
+                Ui.Answer(f =>
+                {
+                    Ui.Get<ListView>(f, "m_listView_Param").Items.Cast<ListViewItem>().First(i => i.Text == "CH1Proportional band").Checked = true;
+                    Ui.Get<Button>(f, "m_button_OK").PerformClick();
+                });
+                Ui.Click(dlg, "MenuItem_MonRegist_Click");
+                C1FlexGrid grid = dlg.m_c1FlexGrid_MonStatus;
+                Ui.PumpUntil(() => 16 < grid.Rows.Count && "3.0%" == (string)grid[16, 2]);
+                Assert.Equal("CH1Proportional band", grid[16, 0]);
+                Assert.Equal("3.0%", grid[16, 2]);
+
+                PlotAndStop(dlg);
+                Assert.NotEmpty(Buffer(dlg).Series.First(s => s.Name == "CH1Proportional band0").Points);
+            });
+        }
+
+
+        [Fact]
         public void Job11_ContextMenuDeletesAnItemAndSwitchesItsGraph()
         {
             Ui.Run(() =>
@@ -244,6 +303,20 @@ namespace TempTurning.Tests
         }
 
         [Fact]
+        public void Job12_ErrorDetailShowsCauseAndActionOfTheModuleCodes()
+        {
+            Ui.Run(() =>
+            {
+                TempTurningDlg dlg = Ui.Open();
+                List<string> seen = Ui.Answer(f => f.Close());
+                Ui.Click(dlg, "m_button_ErrDetailDisp_Click");
+                Assert.Contains(seen, t => t.StartsWith("A setting value written to the buffer memory is outside"));
+                Assert.Contains(seen, t => t.StartsWith("Alarm 1 occurred on CH1"));
+                Assert.True(Ui.Get<Timer>(dlg, "m_timer_Monitor").Enabled);
+            });
+        }
+
+        [Fact]
         public void Job13_ErrorClearClearsTheModuleAfterConfirmation()
         {
             Ui.Run(() =>
@@ -266,6 +339,31 @@ namespace TempTurning.Tests
                 finally
                 {
                     Ui.SetWord(0, 1);
+                }
+            });
+        }
+
+        [Fact]
+        public void Job14_SensorCompensationWritesTheChannelValues()
+        {
+            Ui.Run(() =>
+            {
+                TempTurningDlg dlg = Ui.Open();
+                Ui.Answer(f =>
+                {
+                    Ui.Get<TextBox>(f, "m_textBox_CH2").Text = "12";
+                    Ui.Get<Button>(f, "m_button_OK").PerformClick();
+                });
+                try
+                {
+                    Ui.Click(dlg, "MenuItem_Sensor_Click");
+                    Assert.Equal(12, Ui.Word(750));
+                    Assert.Equal(0, Ui.Word(550));
+                    Assert.True(Ui.Get<Timer>(dlg, "m_timer_Monitor").Enabled);
+                }
+                finally
+                {
+                    Ui.SetWord(750, 0);
                 }
             });
         }
