@@ -95,6 +95,7 @@ namespace TempTurning.Tests
             {
                 TempTurningDlg dlg = Ui.Open();
                 Chart chart = new Chart();
+                dlg.Controls.Add(chart);
                 chart.Series.Add(new Series());
                 chart.Series.Add(new Series());
                 object[] args = { chart, 0, 1d, 4d, (short)255, 1d };

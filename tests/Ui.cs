@@ -17,6 +17,7 @@ namespace TempTurning.Tests
     internal static class Ui
     {
         private static readonly BlockingCollection<Action> s_queue = new BlockingCollection<Action>();
+        private static readonly List<Form> s_modals = new List<Form>();
 
         static Ui()
         {
@@ -38,7 +39,12 @@ namespace TempTurning.Tests
                     catch (Exception e) { error = e; }
                     finally
                     {
-                        foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();
+                        // Closed modal forms are disposed here too: left to the finalizer, they would
+                        // be disposed after the display is gone.
+                        foreach (Form form in Application.OpenForms.Cast<Form>().Concat(s_modals).ToList()) form.Dispose();
+                        s_modals.Clear();
+                        GC.Collect();
+                        GC.WaitForPendingFinalizers();
                         done.Set();
                     }
                 });
@@ -105,6 +111,7 @@ namespace TempTurning.Tests
                     return;
                 }
                 timer.Stop();
+                s_modals.Add(modal);
                 seen.Add(modal.Text);
                 seen.AddRange(All<Control>(modal).Select(c => c.Text));
                 // A message box draws its text itself and keeps it in a field.
