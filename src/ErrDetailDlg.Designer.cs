@@ -58,7 +58,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.C
             this.m_groupBox_Error.Location = new System.Drawing.Point(12, 12);
             this.m_groupBox_Error.Name = "m_groupBox_Error";
             this.m_groupBox_Error.Size = new System.Drawing.Size(436, 170);
-            this.m_groupBox_Error.TabIndex = 0;
+            this.m_groupBox_Error.TabIndex = 1;
             this.m_groupBox_Error.TabStop = false;
             //
             // m_label_ErrorCode_Caption
@@ -120,7 +120,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.C
             this.m_groupBox_Alarm.Location = new System.Drawing.Point(12, 190);
             this.m_groupBox_Alarm.Name = "m_groupBox_Alarm";
             this.m_groupBox_Alarm.Size = new System.Drawing.Size(436, 170);
-            this.m_groupBox_Alarm.TabIndex = 1;
+            this.m_groupBox_Alarm.TabIndex = 2;
             this.m_groupBox_Alarm.TabStop = false;
             //
             // m_label_AlarmCode_Caption
@@ -177,7 +177,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.C
             this.m_button_Close.Location = new System.Drawing.Point(373, 370);
             this.m_button_Close.Name = "m_button_Close";
             this.m_button_Close.Size = new System.Drawing.Size(75, 23);
-            this.m_button_Close.TabIndex = 2;
+            this.m_button_Close.TabIndex = 0;
             this.m_button_Close.UseVisualStyleBackColor = true;
             //
             // ErrDetailDlg
