@@ -253,7 +253,7 @@ namespace TempTurning.Tests
         }
 
         [Fact]
-        public void Job10_RegistrationAddsAnItemThatIsMonitoredAndTraced()
+        public void Job10_RegistrationAddsAnItemThatIsMonitoredAndTracedAndRemovesIt()
         {
             Ui.Run(() =>
             {
@@ -271,6 +271,15 @@ namespace TempTurning.Tests
 
                 PlotAndStop(dlg);
                 Assert.NotEmpty(Buffer(dlg).Series.First(s => s.Name == "CH1Proportional band0").Points);
+
+                Ui.Answer(f =>
+                {
+                    Ui.Get<ListView>(f, "m_listView_Param").Items.Cast<ListViewItem>().First(i => i.Text == "CH1Proportional band").Checked = false;
+                    Ui.Get<Button>(f, "m_button_OK").PerformClick();
+                });
+                Ui.Click(dlg, "MenuItem_MonRegist_Click");
+                Ui.PumpUntil(() => 16 == grid.Rows.Count);
+                Assert.Equal(16, grid.Rows.Count);
             });
         }
 
