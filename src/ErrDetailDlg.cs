@@ -97,9 +97,9 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.C
         /// <param name="solution">処置</param>
         public void SetShowErrorDetail(int code, string cause, string solution)
         {
-            m_label_ErrorCode.Text = string.Format(CODE_FORMAT, code & 0xFFFF);
-            m_textBox_ErrorCause.Text = cause ?? string.Empty;
-            m_textBox_ErrorSolution.Text = solution ?? string.Empty;
+            m_label_ErrorCode.Text = string.Format(CODE_FORMAT, code);
+            m_textBox_ErrorCause.Text = cause;
+            m_textBox_ErrorSolution.Text = solution;
         }
 
         /// <summary>
@@ -110,9 +110,9 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.C
         /// <param name="solution">処置</param>
         public void SetShowAlarmDetail(int code, string cause, string solution)
         {
-            m_label_AlarmCode.Text = string.Format(CODE_FORMAT, code & 0xFFFF);
-            m_textBox_AlarmCause.Text = cause ?? string.Empty;
-            m_textBox_AlarmSolution.Text = solution ?? string.Empty;
+            m_label_AlarmCode.Text = string.Format(CODE_FORMAT, code);
+            m_textBox_AlarmCause.Text = cause;
+            m_textBox_AlarmSolution.Text = solution;
         }
 
         #endregion

@@ -67,7 +67,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         private List<RegistItem> m_registItemList = new List<RegistItem>();
         // ダイアログを開いた時のモニタ対象
         private List<GRID_DATA> m_stMonParamDataList = new List<GRID_DATA>();
-        // OKで決まった新しいモニタ対象。OKされるまではnull
+        // OKで決まった新しいモニタ対象
         private List<GRID_DATA> m_stResultDataList;
 
         #endregion
@@ -108,8 +108,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         /// <param name="stMonParamDataList">モニタ対象(グリッドの行順)</param>
         public void SetMonParamDataList(List<GRID_DATA> stMonParamDataList)
         {
-            m_stMonParamDataList = (null == stMonParamDataList) ? new List<GRID_DATA>() : new List<GRID_DATA>(stMonParamDataList);
-            m_stResultDataList = null;
+            m_stMonParamDataList = stMonParamDataList;
             FillListView();
         }
 
@@ -117,14 +116,10 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         /// OKで決まったモニタ対象を返す: 残したエントリは元の順に元のまま(色・グラフ表示も)、
         /// その後に追加したエントリをリストの順に並べ、行番号は位置 + 2
         /// </summary>
-        /// <returns>新しいモニタ対象。OK前は設定されたリストの写し</returns>
+        /// <returns>新しいモニタ対象</returns>
         public List<GRID_DATA> GetMonParamDataList()
         {
-            if (null == m_stResultDataList)
-            {
-                return new List<GRID_DATA>(m_stMonParamDataList);
-            }
-            return new List<GRID_DATA>(m_stResultDataList);
+            return m_stResultDataList;
         }
 
         #endregion
@@ -152,40 +147,16 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         /// </summary>
         private void CreateRegistItemList()
         {
-            m_registItemList.Clear();
-            if (null == m_owner)
-            {
-                return;
-            }
-
             List<List<Dictionary<int, State.Data>>> TargetGRRegistMergeList = new List<List<Dictionary<int, State.Data>>>();
             for (int i = 0; i < ConstValuesCH.GRList.Length; i++)
             {
-                short controlMode;
-                switch (ConstValuesCH.GRList[i])
-                {
-                    case ENUM_GR.GR1:
-                        controlMode = m_owner.m_controlMode_GR1;
-                        break;
-
-                    case ENUM_GR.GR2:
-                        controlMode = m_owner.m_controlMode_GR2;
-                        break;
-
-                    default:
-                        continue;
-                }
-
-                State controlState = null;
+                short controlMode = (ENUM_GR.GR1 == ConstValuesCH.GRList[i]) ? m_owner.m_controlMode_GR1 : m_owner.m_controlMode_GR2;
+                State controlState;
                 m_owner.GetControlState(controlMode, out controlState);
-                if (null == controlState)
-                {
-                    continue;
-                }
 
                 List<Dictionary<int, State.Data>> GetRegistTargetList = new List<Dictionary<int, State.Data>>();
                 controlState.GetRegistDefaultDataList(ConstValuesCH.GRList[i], ref GetRegistTargetList);
-                TargetGRRegistMergeList.Add(GetRegistTargetList.FindAll(x => 0 < x.Count && CATEGORY.CTRL_ORDER != x.Values.First().m_category));
+                TargetGRRegistMergeList.Add(GetRegistTargetList.FindAll(x => CATEGORY.CTRL_ORDER != x.Values.First().m_category));
             }
 
             List<Dictionary<int, State.Data>> TargetGRRegistCHList;
@@ -223,11 +194,6 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
 
             foreach (GRID_DATA GridData in m_stMonParamDataList)
             {
-                if (null == GridData || m_registItemList.Exists(x => x.Monitored == GridData))
-                {
-                    continue;
-                }
-
                 RegistItem item = FindRegistItem(GridData.iCH, GridData.ParamData.szParamName);
                 if (null == item)
                 {
@@ -281,8 +247,8 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             // 残すエントリ(元の順)
             foreach (GRID_DATA GridData in m_stMonParamDataList)
             {
-                RegistItem item = m_registItemList.Find(x => null != GridData && x.Monitored == GridData);
-                if (null != item && !result.Contains(GridData) && null != item.ListItem && item.ListItem.Checked)
+                RegistItem item = m_registItemList.Find(x => x.Monitored == GridData);
+                if (null != item && item.ListItem.Checked)
                 {
                     result.Add(GridData);
                 }
@@ -291,10 +257,14 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             // 追加するエントリ(リストの順)
             foreach (RegistItem item in m_registItemList)
             {
-                if (null == item.Monitored && null != item.Data && null != item.ListItem && item.ListItem.Checked)
+                if (null == item.Monitored && item.ListItem.Checked)
                 {
                     GRID_DATA GridData = m_owner.CreateGridData(item.iKey, item.Data);
-                    GridData.ParamData.monitorColor = GetNewColor(result);
+                    // 位置の色(位置0が青)。9つ目からは既定の色のまま
+                    if (result.Count < MONITOR_COLORS.Length)
+                    {
+                        GridData.ParamData.monitorColor = MONITOR_COLORS[result.Count];
+                    }
                     result.Add(GridData);
                 }
             }
@@ -307,39 +277,6 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             }
 
             return result;
-        }
-
-        /// <summary>
-        /// 新しいエントリの色: 追加位置の色(位置0が青)。それが使用中なら未使用の最初の色、
-        /// 全色使用中なら追加位置の色
-        /// </summary>
-        /// <param name="result">ここまでの結果</param>
-        /// <returns>色</returns>
-        private static Color GetNewColor(List<GRID_DATA> result)
-        {
-            Color color = MONITOR_COLORS[result.Count % MONITOR_COLORS.Length];
-            if (!IsColorUsed(result, color))
-            {
-                return color;
-            }
-
-            foreach (Color candidate in MONITOR_COLORS)
-            {
-                if (!IsColorUsed(result, candidate))
-                {
-                    return candidate;
-                }
-            }
-
-            return color;
-        }
-
-        /// <summary>
-        /// 色がすでにどれかのエントリに使われているか(ARGB値で比べる)
-        /// </summary>
-        private static bool IsColorUsed(List<GRID_DATA> result, Color color)
-        {
-            return result.Exists(x => x.ParamData.monitorColor.ToArgb() == color.ToArgb());
         }
 
         /// <summary>

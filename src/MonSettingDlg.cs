@@ -40,9 +40,6 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.C
         // 入力エラーフラグ(OKで入力が不正だった)
         public bool m_Errflg;
 
-        // プロット間隔の秒からミリ秒への換算値(呼び出し元のタイマーはミリ秒の整数)
-        private const double MILLISECONDS_PER_SECOND = 1000.0;
-
         // 文字列テーブル
         private StringTable m_stringTable;
 
@@ -93,8 +90,8 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.C
             m_MaxVal_Left = leftMax;
             m_MinVal_Right = rightMin;
             m_MaxVal_Right = rightMax;
-            m_engUnit_Left = leftUnit ?? string.Empty;
-            m_engUnit_Right = rightUnit ?? string.Empty;
+            m_engUnit_Left = leftUnit;
+            m_engUnit_Right = rightUnit;
             m_ProtInterval = protIntervalSeconds;
 
             m_textBox_MinVal_Left.Text = FormatValue(leftMin);
@@ -148,10 +145,8 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.C
                 return;
             }
 
-            // プロット間隔: 0より大きい数値。呼び出し元はミリ秒の整数をタイマーに設定するので、
-            // 1ms未満やintに収まらない値も不正とする
-            if (!TryParseValue(m_textBox_ProtInterval.Text, out protInterval) || 0 >= protInterval ||
-                1.0 > protInterval * MILLISECONDS_PER_SECOND || int.MaxValue < protInterval * MILLISECONDS_PER_SECOND)
+            // プロット間隔: 0より大きい数値
+            if (!TryParseValue(m_textBox_ProtInterval.Text, out protInterval) || 0 >= protInterval)
             {
                 ShowInputError(StringID.IDS_MONDLGSETTING_INPUT_ERR_LOGGING);
                 return;
@@ -183,15 +178,14 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.C
         }
 
         /// <summary>
-        /// 入力欄の文字列を数値にする(現在のカルチャ、前後の空白は無視)。NaNと無限大は不正
+        /// 入力欄の文字列を数値にする(現在のカルチャ、前後の空白は無視)
         /// </summary>
         /// <param name="text">入力欄の文字列</param>
         /// <param name="value">数値</param>
         /// <returns><c>true</c> 数値 / <c>false</c> 不正</returns>
         private static bool TryParseValue(string text, out double value)
         {
-            return double.TryParse(text.Trim(), NumberStyles.Float, CultureInfo.CurrentCulture, out value) &&
-                   !double.IsNaN(value) && !double.IsInfinity(value);
+            return double.TryParse(text.Trim(), NumberStyles.Float, CultureInfo.CurrentCulture, out value);
         }
 
         /// <summary>

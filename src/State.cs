@@ -248,10 +248,6 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             items.Add(Signal(INDEX.CO_WCompletDefaultSet, Name(StringID.IDS_TEMPTURNING_CONTROL_ORDER_DEFAULTSETREGIST), OPERATION_TYPE.DEFAULT_REGIST_COMMAND, COMMON_DATA_FLG.TRUE));
             items.Add(WordBit(INDEX.ControlOrder, Name(StringID.IDS_TEMPTURNING_CONTROL_ORDER_FEED_FORWARD), 39, Combo(StringID.IDS_TEMPTURNING_COMMON_COMBO_0_FEEDFORWARD_STOP, StringID.IDS_TEMPTURNING_COMMON_COMBO_1_FEEDFORWARD_START)));
             items.Add(Select(INDEX.CO_AutoManuModeShift, Name(StringID.IDS_TEMPTURNING_MAN_MODE_FLG), 412, Combo(StringID.IDS_TEMPTURNING_COMMON_COMBO_0_AUTOMAN_AUTO, StringID.IDS_TEMPTURNING_COMMON_COMBO_1_AUTOMAN_MAN)));
-            foreach (Data item in items.Skip(items.Count - 7))
-            {
-                item.m_category = CATEGORY.CTRL_ORDER;
-            }
             return items;
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
@@ -19,33 +18,33 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         /// <summary>
         /// Cause and action of one error or alarm code
         /// </summary>
-        private class CodeInfo
+        private struct ST_CODE_INFO
         {
             /// <summary>
             /// Cause
             /// </summary>
-            public string Cause;
+            public string m_szCause;
 
             /// <summary>
             /// Action
             /// </summary>
-            public string Solution;
+            public string m_szSolution;
         }
 
         /// <summary>
         /// Error and alarm codes of the data file
         /// </summary>
-        private class CodeTable
+        private struct ST_CODE_TABLE
         {
             /// <summary>
             /// Error code to its cause and action
             /// </summary>
-            public readonly Dictionary<int, CodeInfo> Errors = new Dictionary<int, CodeInfo>();
+            public Dictionary<int, ST_CODE_INFO> m_Errors;
 
             /// <summary>
             /// Alarm code to its cause and action
             /// </summary>
-            public readonly Dictionary<int, CodeInfo> Alarms = new Dictionary<int, CodeInfo>();
+            public Dictionary<int, ST_CODE_INFO> m_Alarms;
         }
 
         #endregion
@@ -58,13 +57,9 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         private const string ERROR_SECTION = "[ERROR]";
         // Section line of the alarm codes
         private const string ALARM_SECTION = "[ALARM]";
-        // Prefix of a code in the data file
-        private const string HEX_PREFIX = "0x";
 
-        // Guards s_codeTable
-        private static readonly object s_codeTableLock = new object();
         // The codes of the data file, loaded once per process
-        private static CodeTable s_codeTable;
+        private static ST_CODE_TABLE s_codeTable;
 
         #endregion
 
@@ -73,61 +68,54 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         /// <summary>
         /// Looks up the cause and action of an error code
         /// </summary>
-        /// <param name="code">Error code (the low 16 bits count)</param>
+        /// <param name="code">Error code</param>
         /// <param name="info">Filled with the code, cause and action when found; unchanged otherwise</param>
         /// <returns><c>true</c> found / <c>false</c> not in the data file, or no data file</returns>
         public bool GetErrorInfo(int code, ref ST_ERROR_INFO info)
         {
-            CodeInfo found;
-            if (!GetCodeTable().Errors.TryGetValue(code & 0xFFFF, out found))
+            ST_CODE_INFO found;
+            if (!GetCodeTable().m_Errors.TryGetValue(code, out found))
             {
                 return false;
             }
 
-            info.iErrorCode = code & 0xFFFF;
-            info.szCause = found.Cause;
-            info.szSolution = found.Solution;
+            info.iErrorCode = code;
+            info.szCause = found.m_szCause;
+            info.szSolution = found.m_szSolution;
             return true;
         }
 
         /// <summary>
         /// Looks up the cause and action of an alarm code
         /// </summary>
-        /// <param name="code">Alarm code (the low 16 bits count)</param>
+        /// <param name="code">Alarm code</param>
         /// <param name="info">Filled with the code, cause and action when found; unchanged otherwise</param>
         /// <returns><c>true</c> found / <c>false</c> not in the data file, or no data file</returns>
         public bool GetAlarmInfo(int code, ref ST_ALARM_INFO info)
         {
-            CodeInfo found;
-            if (!GetCodeTable().Alarms.TryGetValue(code & 0xFFFF, out found))
+            ST_CODE_INFO found;
+            if (!GetCodeTable().m_Alarms.TryGetValue(code, out found))
             {
                 return false;
             }
 
-            info.iAlarmCode = code & 0xFFFF;
-            info.szCause = found.Cause;
-            info.szSolution = found.Solution;
+            info.iAlarmCode = code;
+            info.szCause = found.m_szCause;
+            info.szSolution = found.m_szSolution;
             return true;
         }
 
         /// <summary>
         /// The codes of the data file, loaded on first use. A missing file gives no codes
         /// </summary>
-        private static CodeTable GetCodeTable()
+        private static ST_CODE_TABLE GetCodeTable()
         {
-            lock (s_codeTableLock)
+            if (null == s_codeTable.m_Errors)
             {
-                if (null == s_codeTable)
-                {
-                    string directory = Path.GetDirectoryName(typeof(TempTurningHandller).Assembly.Location);
-                    if (string.IsNullOrEmpty(directory))
-                    {
-                        directory = AppDomain.CurrentDomain.BaseDirectory;
-                    }
-                    s_codeTable = LoadCodeTable(Path.Combine(directory, ERROR_CODE_FILE_NAME));
-                }
-                return s_codeTable;
+                string directory = Path.GetDirectoryName(typeof(TempTurningHandller).Assembly.Location);
+                s_codeTable = LoadCodeTable(Path.Combine(directory, ERROR_CODE_FILE_NAME));
             }
+            return s_codeTable;
         }
 
         /// <summary>
@@ -136,58 +124,39 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         /// </summary>
         /// <param name="path">Data file</param>
         /// <returns>The codes; none when the file does not exist</returns>
-        /// <exception cref="FormatException">A line that is not of that form</exception>
-        private static CodeTable LoadCodeTable(string path)
+        private static ST_CODE_TABLE LoadCodeTable(string path)
         {
-            CodeTable table = new CodeTable();
+            ST_CODE_TABLE table = new ST_CODE_TABLE();
+            table.m_Errors = new Dictionary<int, ST_CODE_INFO>();
+            table.m_Alarms = new Dictionary<int, ST_CODE_INFO>();
             if (!File.Exists(path))
             {
                 return table;
             }
 
-            Dictionary<int, CodeInfo> section = null;
-            string[] lines = File.ReadAllLines(path, Encoding.UTF8);
-            for (int i = 0; i < lines.Length; i++)
+            Dictionary<int, ST_CODE_INFO> section = null;
+            foreach (string line in File.ReadAllLines(path, Encoding.UTF8))
             {
-                string line = lines[i].TrimEnd('\r');
                 if (0 == line.Trim().Length || line.StartsWith("#", StringComparison.Ordinal))
                 {
                     continue;
                 }
-
-                string where = path + " line " + (i + 1) + ": ";
                 if (ERROR_SECTION == line.Trim())
                 {
-                    section = table.Errors;
+                    section = table.m_Errors;
                     continue;
                 }
                 if (ALARM_SECTION == line.Trim())
                 {
-                    section = table.Alarms;
+                    section = table.m_Alarms;
                     continue;
                 }
 
                 string[] columns = line.Split('\t');
-                int code;
-                if (null == section)
-                {
-                    throw new FormatException(where + "a code before the [ERROR] or [ALARM] line");
-                }
-                if (3 != columns.Length)
-                {
-                    throw new FormatException(where + "expected code<TAB>cause<TAB>action");
-                }
-                if (!columns[0].StartsWith(HEX_PREFIX, StringComparison.OrdinalIgnoreCase) ||
-                    !int.TryParse(columns[0].Substring(HEX_PREFIX.Length), NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out code) ||
-                    0xFFFF < code)
-                {
-                    throw new FormatException(where + "the code is not a 16 bit hex number with 0x");
-                }
-                if (section.ContainsKey(code))
-                {
-                    throw new FormatException(where + "code " + columns[0] + " is given twice");
-                }
-                section.Add(code, new CodeInfo { Cause = columns[1], Solution = columns[2] });
+                ST_CODE_INFO info = new ST_CODE_INFO();
+                info.m_szCause = columns[1];
+                info.m_szSolution = columns[2];
+                section.Add(Convert.ToInt32(columns[0], 16), info);
             }
             return table;
         }

@@ -47,13 +47,12 @@ namespace C1.Win.C1FlexGrid
     }
 
     /// <summary>
-    /// Colours of one or more cells. Empty colours fall back to the grid's colours.
+    /// Text colour of one or more cells. An empty colour falls back to the grid's colour.
     /// </summary>
     public class CellStyle
     {
         private readonly C1FlexGrid m_grid;
         private Color m_foreColor = Color.Empty;
-        private Color m_backColor = Color.Empty;
 
         /// <summary>
         /// Creates a style whose changes repaint the given grid.
@@ -81,29 +80,12 @@ namespace C1.Win.C1FlexGrid
         }
 
         /// <summary>
-        /// Background colour.
-        /// </summary>
-        public Color BackColor
-        {
-            get
-            {
-                return m_backColor;
-            }
-            set
-            {
-                m_backColor = value;
-                Repaint();
-            }
-        }
-
-        /// <summary>
-        /// Copies the colours of another style.
+        /// Copies the colour of another style.
         /// </summary>
         /// <param name="other">Style to copy</param>
         internal void CopyFrom(CellStyle other)
         {
             m_foreColor = other.m_foreColor;
-            m_backColor = other.m_backColor;
         }
 
         private void Repaint()

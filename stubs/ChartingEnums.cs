@@ -14,9 +14,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         /// <summary>No anti-aliasing.</summary>
         None = 0,
 
-        /// <summary>Text is anti-aliased.</summary>
-        Text = 1,
-
         /// <summary>Lines and shapes are anti-aliased.</summary>
         Graphics = 2,
 
@@ -44,11 +41,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
     /// </summary>
     public enum DateTimeIntervalType
     {
-        /// <summary>Plain axis units (for DateTime values, days).</summary>
-        Auto,
-
-        /// <summary>Seconds; one second is 1/86400 of an OLE date unit.</summary>
-        Seconds
+        /// <summary>Seconds; one second is 1/86400 of an OLE date unit. The default (0) is plain
+        /// axis units.</summary>
+        Seconds = 1
     }
 
     /// <summary>
@@ -57,9 +52,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
     [Flags]
     public enum LabelAutoFitStyles
     {
-        /// <summary>No fitting.</summary>
-        None = 0,
-
         /// <summary>The font may grow.</summary>
         IncreaseFont = 1,
 
@@ -76,17 +68,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
     [Flags]
     public enum ScrollBarButtonStyles
     {
-        /// <summary>No buttons.</summary>
-        None = 0,
-
         /// <summary>Small scroll buttons.</summary>
-        SmallScroll = 1,
-
-        /// <summary>Reset zoom button.</summary>
-        ResetZoom = 2,
-
-        /// <summary>All buttons.</summary>
-        All = 3
+        SmallScroll = 1
     }
 
     /// <summary>
@@ -106,12 +89,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
     /// </summary>
     public enum ChartValueType
     {
-        /// <summary>Chosen from the values.</summary>
-        Auto,
-
-        /// <summary>Plain numbers.</summary>
-        Double,
-
         /// <summary>OLE dates.</summary>
         DateTime
     }

@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Text;
 
 namespace Mileria.GXW3.UnitTool.System.ProfileAccessor.Managed
@@ -22,9 +23,9 @@ namespace Mileria.GXW3.UnitTool.System.ProfileAccessor.Managed
         private class Profile
         {
             /// <summary>
-            /// Channel count, or -1 when not given
+            /// Channel count
             /// </summary>
-            public int ChannelCount = -1;
+            public int ChannelCount;
 
             /// <summary>
             /// Input ranges, range code to text
@@ -43,8 +44,6 @@ namespace Mileria.GXW3.UnitTool.System.ProfileAccessor.Managed
 
         #region Fields
 
-        // Guards the profiles
-        private static readonly object s_lock = new object();
         // Profiles by model name, loaded once
         private static Dictionary<string, Profile> s_profiles;
 
@@ -73,7 +72,7 @@ namespace Mileria.GXW3.UnitTool.System.ProfileAccessor.Managed
         {
             channelCount = 0;
             Profile profile = FindProfile(modelName);
-            if (profile == null || profile.ChannelCount < 0)
+            if (profile == null)
             {
                 return false;
             }
@@ -104,40 +103,18 @@ namespace Mileria.GXW3.UnitTool.System.ProfileAccessor.Managed
         #region Private methods
 
         /// <summary>
-        /// Finds the profile of a model, loading the data file the first time. Spaces around the
-        /// name are ignored.
+        /// Finds the profile of a model, loading the data file the first time
         /// </summary>
         /// <param name="modelName">Model name</param>
         /// <returns>The profile, or null for an unknown model</returns>
         private static Profile FindProfile(string modelName)
         {
-            if (modelName == null)
+            if (s_profiles == null)
             {
-                return null;
+                s_profiles = LoadProfiles(Path.Combine(Path.GetDirectoryName(typeof(ProfileAccessor).Assembly.Location), DATA_FILE_NAME));
             }
-            lock (s_lock)
-            {
-                if (s_profiles == null)
-                {
-                    s_profiles = LoadProfiles(GetDataFilePath());
-                }
-                Profile profile;
-                return s_profiles.TryGetValue(modelName.Trim(), out profile) ? profile : null;
-            }
-        }
-
-        /// <summary>
-        /// Gets the data file path next to this assembly
-        /// </summary>
-        /// <returns>The data file path</returns>
-        private static string GetDataFilePath()
-        {
-            string directory = Path.GetDirectoryName(typeof(ProfileAccessor).Assembly.Location);
-            if (string.IsNullOrEmpty(directory))
-            {
-                directory = AppDomain.CurrentDomain.BaseDirectory;
-            }
-            return Path.Combine(directory, DATA_FILE_NAME);
+            Profile profile;
+            return s_profiles.TryGetValue(modelName, out profile) ? profile : null;
         }
 
         /// <summary>
@@ -150,17 +127,11 @@ namespace Mileria.GXW3.UnitTool.System.ProfileAccessor.Managed
         /// <returns>Profiles by model name</returns>
         private static Dictionary<string, Profile> LoadProfiles(string path)
         {
-            if (!File.Exists(path))
-            {
-                throw new FileNotFoundException("Profile data file not found: " + path, path);
-            }
-
             Dictionary<string, Profile> profiles = new Dictionary<string, Profile>();
             Profile current = null;
-            string[] lines = File.ReadAllLines(path, Encoding.UTF8);
-            for (int i = 0; i < lines.Length; i++)
+            foreach (string text in File.ReadAllLines(path, Encoding.UTF8))
             {
-                string line = lines[i];
+                string line = text;
                 int comment = line.IndexOf('#');
                 if (comment >= 0)
                 {
@@ -172,47 +143,22 @@ namespace Mileria.GXW3.UnitTool.System.ProfileAccessor.Managed
                     continue;
                 }
 
-                string where = path + " line " + (i + 1) + ": ";
                 string[] parts = line.Split(new char[] { ' ', '\t' }, 3, StringSplitOptions.RemoveEmptyEntries);
-                string keyword = parts[0].ToLowerInvariant();
-                if (keyword == "model")
+                if (parts[0] == "model")
                 {
-                    string[] names = line.Split(new char[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
-                    if (names.Length < 2)
-                    {
-                        throw new FormatException(where + "expected model <model name> ...");
-                    }
                     current = new Profile();
-                    for (int j = 1; j < names.Length; j++)
+                    foreach (string name in line.Split(new char[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries).Skip(1))
                     {
-                        profiles[names[j]] = current;
+                        profiles[name] = current;
                     }
                 }
-                else if (current == null)
+                else if (parts[0] == "channels")
                 {
-                    throw new FormatException(where + "a model line must come first");
+                    current.ChannelCount = int.Parse(parts[1], CultureInfo.InvariantCulture);
                 }
-                else if (keyword == "channels")
+                else if (parts[0] == "range")
                 {
-                    int count;
-                    if (parts.Length != 2 || !int.TryParse(parts[1], NumberStyles.None, CultureInfo.InvariantCulture, out count))
-                    {
-                        throw new FormatException(where + "expected channels <count>");
-                    }
-                    current.ChannelCount = count;
-                }
-                else if (keyword == "range")
-                {
-                    int code;
-                    if (parts.Length != 3 || !int.TryParse(parts[1], NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out code))
-                    {
-                        throw new FormatException(where + "expected range <code> <text>");
-                    }
-                    current.InputRanges[code] = parts[2].Trim();
-                }
-                else
-                {
-                    throw new FormatException(where + "unknown keyword \"" + parts[0] + "\"");
+                    current.InputRanges[int.Parse(parts[1], CultureInfo.InvariantCulture)] = parts[2].Trim();
                 }
             }
             return profiles;

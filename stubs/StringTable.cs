@@ -467,8 +467,6 @@ namespace Mileria.GXW3.Resource.StringTable.Managed
 
         #region Fields
 
-        // Guards the data
-        private static readonly object s_lock = new object();
         // The data, loaded once per process
         private static TableData s_data;
 
@@ -494,8 +492,6 @@ namespace Mileria.GXW3.Resource.StringTable.Managed
         /// <typeparam name="T">Owner type</typeparam>
         /// <param name="owner">Owner, such as the dialog</param>
         /// <returns>The string table</returns>
-        /// <exception cref="FileNotFoundException">StringTable.txt is not next to Stubs.dll</exception>
-        /// <exception cref="FormatException">StringTable.txt has a bad line</exception>
         public static StringTable CreateStringTable<T>(T owner)
         {
             GetData();
@@ -532,164 +528,49 @@ namespace Mileria.GXW3.Resource.StringTable.Managed
         /// <returns>The data</returns>
         private static TableData GetData()
         {
-            lock (s_lock)
+            if (s_data == null)
             {
-                if (s_data == null)
-                {
-                    s_data = LoadData(GetDataFilePath());
-                }
-                return s_data;
+                s_data = LoadData(Path.Combine(Path.GetDirectoryName(typeof(StringTable).Assembly.Location), DATA_FILE_NAME));
             }
-        }
-
-        /// <summary>
-        /// Gets the data file path next to this assembly
-        /// </summary>
-        /// <returns>The data file path</returns>
-        private static string GetDataFilePath()
-        {
-            string directory = Path.GetDirectoryName(typeof(StringTable).Assembly.Location);
-            if (string.IsNullOrEmpty(directory))
-            {
-                directory = AppDomain.CurrentDomain.BaseDirectory;
-            }
-            return Path.Combine(directory, DATA_FILE_NAME);
+            return s_data;
         }
 
         /// <summary>
         /// Reads the data file (UTF-8). Each line is "id&lt;TAB&gt;text": the id is "culture",
-        /// a GXW3StringID member name, or a decimal number for an id cast from a number (not
-        /// for a named member). The text is everything after the tab up to the line end and is
-        /// not trimmed; it may not hold another tab, and "\n" in it stands for a line break and
-        /// "\\" for a backslash.
-        /// Lines starting with "#" and empty lines are skipped. The culture line is required and
-        /// an id may appear only once.
+        /// a GXW3StringID member name, or a decimal number for an id cast from a number. The
+        /// text is everything after the tab up to the line end and is not trimmed; "\n" in it
+        /// stands for a line break. Lines starting with "#" and empty lines are skipped.
         /// </summary>
         /// <param name="path">Data file path</param>
         /// <returns>The data</returns>
         private static TableData LoadData(string path)
         {
-            if (!File.Exists(path))
-            {
-                throw new FileNotFoundException("String table data file not found: " + path, path);
-            }
-
             TableData data = new TableData();
-            string[] lines = File.ReadAllLines(path, Encoding.UTF8);
-            for (int i = 0; i < lines.Length; i++)
+            foreach (string line in File.ReadAllLines(path, Encoding.UTF8))
             {
-                string line = lines[i];
                 if (line.Length == 0 || line[0] == '#')
                 {
                     continue;
                 }
 
-                string where = path + " line " + (i + 1) + ": ";
                 int tab = line.IndexOf('\t');
-                if (tab < 0)
-                {
-                    throw new FormatException(where + "expected id<TAB>text");
-                }
                 string key = line.Substring(0, tab);
-                string rawText = line.Substring(tab + 1);
-                if (rawText.IndexOf('\t') >= 0)
-                {
-                    throw new FormatException(where + "a text may not hold a tab");
-                }
-                string text = Unescape(rawText, where);
-
+                string text = line.Substring(tab + 1).Replace("\\n", "\n");
+                int number;
                 if (key == CULTURE_KEY)
                 {
-                    if (data.Culture != null)
-                    {
-                        throw new FormatException(where + "the culture is given twice");
-                    }
                     data.Culture = text;
-                    continue;
                 }
-
-                GXW3StringID id = ParseId(key, where);
-                if (data.Texts.ContainsKey(id))
+                else if (int.TryParse(key, NumberStyles.None, CultureInfo.InvariantCulture, out number))
                 {
-                    throw new FormatException(where + "id " + key + " is given twice");
-                }
-                data.Texts.Add(id, text);
-            }
-
-            if (data.Culture == null)
-            {
-                throw new FormatException(path + ": no culture line");
-            }
-            return data;
-        }
-
-        /// <summary>
-        /// Parses an id: a GXW3StringID member name, or a decimal number that is not a member's value
-        /// </summary>
-        /// <param name="key">Id as written in the data file</param>
-        /// <param name="where">File and line, for the error message</param>
-        /// <returns>The id</returns>
-        private static GXW3StringID ParseId(string key, string where)
-        {
-            int number;
-            if (int.TryParse(key, NumberStyles.None, CultureInfo.InvariantCulture, out number))
-            {
-                // A named member is written by its name, so each id has one spelling.
-                if (Enum.IsDefined(typeof(GXW3StringID), number))
-                {
-                    throw new FormatException(where + "write id " + key + " as "
-                        + Enum.GetName(typeof(GXW3StringID), number));
-                }
-                return (GXW3StringID)number;
-            }
-
-            // Enum.IsDefined with a string matches member names exactly, so numbers, lists
-            // and other spellings are refused.
-            if (key.Length == 0 || !Enum.IsDefined(typeof(GXW3StringID), key))
-            {
-                throw new FormatException(where + "unknown id " + key);
-            }
-            return (GXW3StringID)Enum.Parse(typeof(GXW3StringID), key);
-        }
-
-        /// <summary>
-        /// Turns "\n" into a line break and "\\" into a backslash
-        /// </summary>
-        /// <param name="rawText">Text as written in the data file</param>
-        /// <param name="where">File and line, for the error message</param>
-        /// <returns>The text</returns>
-        private static string Unescape(string rawText, string where)
-        {
-            if (rawText.IndexOf('\\') < 0)
-            {
-                return rawText;
-            }
-
-            StringBuilder text = new StringBuilder(rawText.Length);
-            for (int i = 0; i < rawText.Length; i++)
-            {
-                char c = rawText[i];
-                if (c != '\\')
-                {
-                    text.Append(c);
-                    continue;
-                }
-                char next = i + 1 < rawText.Length ? rawText[i + 1] : '\0';
-                if (next == 'n')
-                {
-                    text.Append('\n');
-                }
-                else if (next == '\\')
-                {
-                    text.Append('\\');
+                    data.Texts[(GXW3StringID)number] = text;
                 }
                 else
                 {
-                    throw new FormatException(where + "a backslash must start \\n or \\\\");
+                    data.Texts[(GXW3StringID)Enum.Parse(typeof(GXW3StringID), key)] = text;
                 }
-                i++;
             }
-            return text.ToString();
+            return data;
         }
 
         #endregion

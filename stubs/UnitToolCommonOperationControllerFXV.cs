@@ -126,8 +126,6 @@ namespace Mileria.GXW3.BusinessRule.UnitTool.IUnitToolCommonOperationControllerF
         /// </summary>
         public static int? NextSelectAnswer;
 
-        // Guards the simulated modules
-        private static readonly object s_lock = new object();
         // The simulated modules in data file order, loaded once
         private static List<SimulatedModule> s_modules;
         // The module this instance is connected to, or null
@@ -230,14 +228,6 @@ namespace Mileria.GXW3.BusinessRule.UnitTool.IUnitToolCommonOperationControllerF
         }
 
         /// <summary>
-        /// Disconnects from the module
-        /// </summary>
-        public void Disconnect()
-        {
-            m_connected = null;
-        }
-
-        /// <summary>
         /// Reads data.Length words of buffer memory from an address
         /// </summary>
         /// <param name="address">First word address</param>
@@ -249,10 +239,7 @@ namespace Mileria.GXW3.BusinessRule.UnitTool.IUnitToolCommonOperationControllerF
             {
                 return false;
             }
-            lock (s_lock)
-            {
-                Array.Copy(m_connected.Words, (int)address, data, 0, data.Length);
-            }
+            Array.Copy(m_connected.Words, (int)address, data, 0, data.Length);
             return true;
         }
 
@@ -268,10 +255,7 @@ namespace Mileria.GXW3.BusinessRule.UnitTool.IUnitToolCommonOperationControllerF
             {
                 return false;
             }
-            lock (s_lock)
-            {
-                Array.Copy(data, 0, m_connected.Words, (int)address, data.Length);
-            }
+            Array.Copy(data, 0, m_connected.Words, (int)address, data.Length);
             return true;
         }
 
@@ -288,10 +272,7 @@ namespace Mileria.GXW3.BusinessRule.UnitTool.IUnitToolCommonOperationControllerF
             {
                 return false;
             }
-            lock (s_lock)
-            {
-                on = m_connected.X[number];
-            }
+            on = m_connected.X[number];
             return true;
         }
 
@@ -308,10 +289,7 @@ namespace Mileria.GXW3.BusinessRule.UnitTool.IUnitToolCommonOperationControllerF
             {
                 return false;
             }
-            lock (s_lock)
-            {
-                on = m_connected.Y[number];
-            }
+            on = m_connected.Y[number];
             return true;
         }
 
@@ -328,18 +306,15 @@ namespace Mileria.GXW3.BusinessRule.UnitTool.IUnitToolCommonOperationControllerF
             {
                 return false;
             }
-            lock (s_lock)
+            m_connected.Y[number] = on;
+            if (Array.IndexOf(FOLLOWING_X, number) >= 0)
             {
-                m_connected.Y[number] = on;
-                if (Array.IndexOf(FOLLOWING_X, number) >= 0)
-                {
-                    m_connected.X[number] = on;
-                }
-                if (number == Y_ERROR_RESET && on)
-                {
-                    m_connected.Words[ERROR_CODE_ADDRESS] = 0;
-                    m_connected.X[X_ERROR_FLAG] = false;
-                }
+                m_connected.X[number] = on;
+            }
+            if (number == Y_ERROR_RESET && on)
+            {
+                m_connected.Words[ERROR_CODE_ADDRESS] = 0;
+                m_connected.X[X_ERROR_FLAG] = false;
             }
             return true;
         }
@@ -354,14 +329,11 @@ namespace Mileria.GXW3.BusinessRule.UnitTool.IUnitToolCommonOperationControllerF
         /// <returns>The simulated modules</returns>
         private static List<SimulatedModule> GetModules()
         {
-            lock (s_lock)
+            if (s_modules == null)
             {
-                if (s_modules == null)
-                {
-                    s_modules = LoadModules(GetDataFilePath());
-                }
-                return s_modules;
+                s_modules = LoadModules(GetDataFilePath());
             }
+            return s_modules;
         }
 
         /// <summary>
@@ -371,10 +343,6 @@ namespace Mileria.GXW3.BusinessRule.UnitTool.IUnitToolCommonOperationControllerF
         private static string GetDataFilePath()
         {
             string directory = Path.GetDirectoryName(typeof(UnitToolCommonOperationControllerFXV).Assembly.Location);
-            if (string.IsNullOrEmpty(directory))
-            {
-                directory = AppDomain.CurrentDomain.BaseDirectory;
-            }
             return Path.Combine(directory, DATA_FILE_NAME);
         }
 
@@ -390,17 +358,11 @@ namespace Mileria.GXW3.BusinessRule.UnitTool.IUnitToolCommonOperationControllerF
         /// <returns>The modules in file order</returns>
         private static List<SimulatedModule> LoadModules(string path)
         {
-            if (!File.Exists(path))
-            {
-                throw new FileNotFoundException("Simulated module data file not found: " + path, path);
-            }
-
             List<SimulatedModule> modules = new List<SimulatedModule>();
             SimulatedModule current = null;
-            string[] lines = File.ReadAllLines(path, Encoding.UTF8);
-            for (int i = 0; i < lines.Length; i++)
+            foreach (string text in File.ReadAllLines(path, Encoding.UTF8))
             {
-                string line = lines[i];
+                string line = text;
                 int comment = line.IndexOf('#');
                 if (comment >= 0)
                 {
@@ -412,129 +374,47 @@ namespace Mileria.GXW3.BusinessRule.UnitTool.IUnitToolCommonOperationControllerF
                     continue;
                 }
 
-                string where = path + " line " + (i + 1) + ": ";
                 string keyword = parts[0].ToLowerInvariant();
                 if (keyword == "module")
                 {
-                    if (parts.Length < 4)
-                    {
-                        throw new FormatException(where + "expected module <start I/O hex> <unit code hex> <model name>");
-                    }
                     current = new SimulatedModule();
-                    current.Info.uiStartIO = ParseHex(parts[1], where);
-                    current.Info.uiUnitCode = ParseHex(parts[2], where);
+                    current.Info.uiStartIO = Convert.ToUInt32(parts[1], 16);
+                    current.Info.uiUnitCode = Convert.ToUInt32(parts[2], 16);
                     current.Info.szModelName = string.Join(" ", parts, 3, parts.Length - 3);
                     modules.Add(current);
                 }
-                else if (current == null)
-                {
-                    throw new FormatException(where + "a module line must come first");
-                }
                 else if (keyword == "word")
                 {
-                    if (parts.Length < 3)
-                    {
-                        throw new FormatException(where + "expected word <address> <value> ...");
-                    }
-                    uint address = ParseNumber(parts[1], where);
+                    int address = ParseNumber(parts[1]);
                     for (int j = 2; j < parts.Length; j++)
                     {
-                        uint target = address + (uint)(j - 2);
-                        if (target >= BUFFER_MEMORY_SIZE)
-                        {
-                            throw new FormatException(where + "address " + target + " is out of range");
-                        }
-                        current.Words[target] = ParseWord(parts[j], where);
+                        current.Words[address + j - 2] = unchecked((short)ParseNumber(parts[j]));
                     }
                 }
-                else if (keyword == "x" || keyword == "y")
+                else if (keyword == "x")
                 {
-                    if (parts.Length != 3)
-                    {
-                        throw new FormatException(where + "expected " + keyword + " <number hex> <0|1>");
-                    }
-                    uint number = ParseHex(parts[1], where);
-                    if (number >= IO_POINTS)
-                    {
-                        throw new FormatException(where + keyword.ToUpperInvariant() + " number out of range");
-                    }
-                    bool on = ParseNumber(parts[2], where) != 0u;
-                    if (keyword == "x")
-                    {
-                        current.X[number] = on;
-                    }
-                    else
-                    {
-                        current.Y[number] = on;
-                    }
+                    current.X[Convert.ToUInt32(parts[1], 16)] = ParseNumber(parts[2]) != 0;
                 }
-                else
+                else if (keyword == "y")
                 {
-                    throw new FormatException(where + "unknown keyword \"" + parts[0] + "\"");
+                    current.Y[Convert.ToUInt32(parts[1], 16)] = ParseNumber(parts[2]) != 0;
                 }
             }
             return modules;
         }
 
         /// <summary>
-        /// Parses a hexadecimal number, with or without 0x
-        /// </summary>
-        /// <param name="text">Text</param>
-        /// <param name="where">File and line for the error message</param>
-        /// <returns>The number</returns>
-        private static uint ParseHex(string text, string where)
-        {
-            string digits = text.StartsWith("0x", StringComparison.OrdinalIgnoreCase) ? text.Substring(2) : text;
-            uint value;
-            if (!uint.TryParse(digits, NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out value))
-            {
-                throw new FormatException(where + "not a hex number: " + text);
-            }
-            return value;
-        }
-
-        /// <summary>
         /// Parses a decimal number, or a hexadecimal one with 0x
         /// </summary>
         /// <param name="text">Text</param>
-        /// <param name="where">File and line for the error message</param>
         /// <returns>The number</returns>
-        private static uint ParseNumber(string text, string where)
+        private static int ParseNumber(string text)
         {
             if (text.StartsWith("0x", StringComparison.OrdinalIgnoreCase))
             {
-                return ParseHex(text, where);
+                return Convert.ToInt32(text, 16);
             }
-            uint value;
-            if (!uint.TryParse(text, NumberStyles.None, CultureInfo.InvariantCulture, out value))
-            {
-                throw new FormatException(where + "not a number: " + text);
-            }
-            return value;
-        }
-
-        /// <summary>
-        /// Parses a 16-bit word value: -32768 to 65535 in decimal, or 0x0000 to 0xFFFF
-        /// </summary>
-        /// <param name="text">Text</param>
-        /// <param name="where">File and line for the error message</param>
-        /// <returns>The word</returns>
-        private static short ParseWord(string text, string where)
-        {
-            int value;
-            if (text.StartsWith("0x", StringComparison.OrdinalIgnoreCase))
-            {
-                value = (int)ParseHex(text, where);
-            }
-            else if (!int.TryParse(text, NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out value))
-            {
-                throw new FormatException(where + "not a number: " + text);
-            }
-            if (value < short.MinValue || value > ushort.MaxValue)
-            {
-                throw new FormatException(where + "not a 16-bit value: " + text);
-            }
-            return unchecked((short)value);
+            return int.Parse(text, NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture);
         }
 
         /// <summary>
