@@ -75,7 +75,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         #region コンストラクタ
 
         /// <summary>
-        /// コンストラクタ: 現在の制御モードの登録可能項目を読み、リストに並べる(チェックなし)
+        /// コンストラクタ: 現在の制御モードの登録可能項目を読む(リストはSetMonParamDataListで並べる)
         /// </summary>
         /// <param name="handller">ハンドラ</param>
         /// <param name="owner">呼び出し元の温調ダイアログ</param>
@@ -95,7 +95,6 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             m_button_Cancel.Text = m_stringTable.GetString(StringID.IDS_TEMPTURNING_CANCEL);
 
             CreateRegistItemList();
-            FillListView();
         }
 
         #endregion
@@ -180,18 +179,11 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         }
 
         /// <summary>
-        /// リストを作り直す: 登録可能項目の行を並べ、モニタ中の項目にチェックを付ける。
+        /// リストを作る: 登録可能項目の行を並べ、モニタ中の項目にチェックを付ける。
         /// 登録可能項目にないモニタ中エントリは末尾にチェック付きで並べる(外せるように)
         /// </summary>
         private void FillListView()
         {
-            // 前回の照合結果と、登録可能項目にないエントリの行を捨てる
-            m_registItemList.RemoveAll(x => null == x.Data);
-            foreach (RegistItem item in m_registItemList)
-            {
-                item.Monitored = null;
-            }
-
             foreach (GRID_DATA GridData in m_stMonParamDataList)
             {
                 RegistItem item = FindRegistItem(GridData.iCH, GridData.ParamData.szParamName);
@@ -210,7 +202,6 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             }
 
             m_listView_Param.BeginUpdate();
-            m_listView_Param.Items.Clear();
             foreach (RegistItem item in m_registItemList)
             {
                 ListViewItem listItem = new ListViewItem(GetItemLabel(item));
