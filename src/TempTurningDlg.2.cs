@@ -450,8 +450,8 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                 dummyData2.XAxisType = AxisType.Primary;
                 dummyData2.XValueType = ChartValueType.DateTime;
 
-                dummyData.YAxisType = AxisType.Primary;
-                dummyData.ChartType = SeriesChartType.Line;
+                dummyData2.YAxisType = AxisType.Primary;
+                dummyData2.ChartType = SeriesChartType.Line;
 
                 chart.Series.Add(dummyData2);
                 DataPoint dummyPoint3 = new DataPoint();
@@ -459,11 +459,11 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                 DataPoint dummyPoint4 = new DataPoint();
                 dummyPoint3.SetValueXY(m_ProtStart_DateTime, new object[] { 0 });
                 dummyPoint3.IsEmpty = true;
-                chart.Series[0].Points.Add(dummyPoint3);
+                chart.Series[1].Points.Add(dummyPoint3);
                 dummyPoint4.SetValueXY(m_ProtStart_DateTime + divSpan, new object[] { 1 });
                 dummyPoint4.IsEmpty = true;
 
-                chart.Series[0].Points.Add(dummyPoint4);
+                chart.Series[1].Points.Add(dummyPoint4);
             }
 
             return true;

@@ -87,22 +87,21 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
 
         private void LocalShowChartForUpper(ref Chart Chart, int iRoop, double XValue, double YValue, short sTargetVal, double dwTargetminInc)
         {
-            // The cast back to short drops the fraction after scaling: a target of 255 with minInc
-            // 1 becomes 25. The upper line is that plus YValue, so YValue acts as an offset, not a
-            // reading.
-            sTargetVal = (short)(sTargetVal / Math.Pow(10, dwTargetminInc));
-            double dUpperValue = sTargetVal + YValue;
+            // The target is scaled with its fraction: 255 with minInc 1 becomes 25.5. The upper
+            // line is that plus YValue, so YValue acts as an offset, not a reading.
+            double dTargetVal = sTargetVal / Math.Pow(10, dwTargetminInc);
+            double dUpperValue = dTargetVal + YValue;
             Chart.Series[iRoop].Points.Add(new DataPoint(XValue, dUpperValue));
         }
 
         private void LocalShowChartForBand(ref Chart Chart, int iRoop, double XValue, double YValue, short sTargetVal, double dwTargetminInc)
         {
-            sTargetVal = (short)(sTargetVal / Math.Pow(10, dwTargetminInc));
+            double dTargetVal = sTargetVal / Math.Pow(10, dwTargetminInc);
             // Upper and lower lines go to series iRoop and iRoop + 1, so the lower series must
             // directly follow the upper one in the collection. The lower one copies the upper
             // one's visibility.
-            double dUpperValue = sTargetVal + YValue;
-            double dLowerValue = sTargetVal - YValue;
+            double dUpperValue = dTargetVal + YValue;
+            double dLowerValue = dTargetVal - YValue;
             Chart.Series[iRoop].Points.Add(new DataPoint(XValue, dUpperValue));
             Chart.Series[iRoop + 1].Points.Add(new DataPoint(XValue, dLowerValue));
             Chart.Series[iRoop + 1].Enabled = Chart.Series[iRoop].Enabled;
@@ -110,11 +109,11 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
 
         private void LocalShowChartForAdjustSens(ref Chart Chart, int iRoop, double XValue, double YValue, short sTargetVal, double dwTargetminInc)
         {
-            sTargetVal = (short)(sTargetVal / Math.Pow(10, dwTargetminInc));
+            double dTargetVal = sTargetVal / Math.Pow(10, dwTargetminInc);
             // YValue is the full band width here, so each line sits half of it from the target:
             // target 25 with YValue 4 gives 27 and 23.
-            double dUpperValue = sTargetVal + YValue / 2.0;
-            double dLowerValue = sTargetVal - YValue / 2.0;
+            double dUpperValue = dTargetVal + YValue / 2.0;
+            double dLowerValue = dTargetVal - YValue / 2.0;
             Chart.Series[iRoop].Points.Add(new DataPoint(XValue, dUpperValue));
             Chart.Series[iRoop + 1].Points.Add(new DataPoint(XValue, dLowerValue));
             Chart.Series[iRoop + 1].Enabled = Chart.Series[iRoop].Enabled;
@@ -122,14 +121,14 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
 
         private void LocalShowChartForPercent(ref Chart Chart, int iRoop, double XValue, double YValue, short sTargetVal, double dwTargetminInc, int[] range)
         {
-            sTargetVal = (short)(sTargetVal / Math.Pow(10, dwTargetminInc));
+            double dTargetVal = sTargetVal / Math.Pow(10, dwTargetminInc);
             double dUpperValue, dLowerValue;
             // Range width in display units: range[0] 1000, range[1] -200 and minInc 1 give 120.
             // YValue 10 then makes a band of 12, drawn at target ±6.
-            double dRangeWidth = (Math.Abs(range[1]) + range[0]) / Math.Pow(10, dwTargetminInc);
+            double dRangeWidth = (range[0] - range[1]) / Math.Pow(10, dwTargetminInc);
             double dBandWidth = dRangeWidth * (YValue / 100.0);
-            dUpperValue = sTargetVal + dBandWidth / 2.0;
-            dLowerValue = sTargetVal - dBandWidth / 2.0;
+            dUpperValue = dTargetVal + dBandWidth / 2.0;
+            dLowerValue = dTargetVal - dBandWidth / 2.0;
             Chart.Series[iRoop].Points.Add(new DataPoint(XValue, dUpperValue));
             Chart.Series[iRoop + 1].Points.Add(new DataPoint(XValue, dLowerValue));
             Chart.Series[iRoop + 1].Enabled = Chart.Series[iRoop].Enabled;

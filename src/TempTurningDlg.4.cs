@@ -544,6 +544,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                 }
             }
             #endregion キャンセル
+            dlg.Dispose();
 
             // MONITOR用の画面更新タイマーを再開
             StartTimer(ENUM_ID_TIMER_KIND.ID_TIMER_MONITOR, 500);

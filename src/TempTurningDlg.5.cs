@@ -28,9 +28,8 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             List<CsvData> tenpCsvList = new List<CsvData>();
             String line;
             // Types and methods first. The file is read as Shift_JIS, the same encoding
-            // WriteCsvData uses. The reader is not disposed here, so the file stays open until the
-            // object is finalized.
-            StreamReader sr = new StreamReader(csvPath, Encoding.GetEncoding("Shift_JIS"));
+            // WriteCsvData uses. The reader is disposed on every return.
+            using StreamReader sr = new StreamReader(csvPath, Encoding.GetEncoding("Shift_JIS"));
             // Title
             if ((line = sr.ReadLine()) == null) return;
             // 作成日時
@@ -310,9 +309,9 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                                 chParamPair.Value.m_category,
                                 chParamPair.Value.m_chart_Type,
                                 isAppendInfo);
-                            // ColumnList gets one entry per matched column. Columns that match no
-                            // dictionary entry get no entry, and that shifts every later index
-                            // used in the colour, visibility and data loops.
+                            // ColumnList gets one entry per column, in the order of the colour,
+                            // visibility and data fields. A column that matches no dictionary
+                            // entry gets its entry below.
                             ColumnList.Add(addInfo);
 
                             if (CHART_TYPE.IOSIGNAL == chParamPair.Value.m_chart_Type)
@@ -332,6 +331,15 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                             break;
                         }
                     }
+                }
+
+                // A column that no item of the file's control modes matches keeps its place as a
+                // plain line, so the later columns keep their colour, visibility and data.
+                if (ColumnList.Count < i)
+                {
+                    ColumnList.Add(new ST_COLUMN_INFO(ch, paramName, CATEGORY.CTRL_PARAM, CHART_TYPE.MONITOR, isAppendInfo));
+                    Series.ChartType = SeriesChartType.Line;
+                    m_chart_BufferMemory.Series.Add(Series);
                 }
             }
 

@@ -189,6 +189,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                     m_timer_Prot.Interval = (int)(monDlg.m_ProtInterval * 1000);
                 }
             }
+            monDlg.Dispose();
         }
 
 
@@ -311,10 +312,10 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                 }
 
                 // The channel is the single character after "CH", so "CH2Temp" gives 2. Only one
-                // digit is read, and a label without "CH" gives channel 0.
+                // digit is read, and a label that does not start with "CH" gives channel 0.
                 int iCH_StartCharIndex = this.m_c1FlexGrid_MonStatus[this.m_c1FlexGrid_MonStatus.Row, 0].ToString().IndexOf("CH");
                 int CH;
-                if (-1 == iCH_StartCharIndex)
+                if (0 != iCH_StartCharIndex)
                 {
                     CH = 0;
                 }

@@ -261,9 +261,9 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         {
             //  Conversion to temperature values using the number of decimal places of the judgment values
             //  (Judgment value compensation)
-            sTargetVal = (short)(sTargetVal / Math.Pow(10, dwTargetminInc));
+            double dTargetVal = sTargetVal / Math.Pow(10, dwTargetminInc);
             //  Temperature subtraction of value to be compensated for the input upper limit value
-            dbVal -= sTargetVal;
+            dbVal -= dTargetVal;
 
             // Example: a judgment value of 250 with 1 decimal digit becomes 25, so a plotted 40 is
             // returned as 15.
@@ -307,11 +307,11 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         private double GetMovePositionValueCompensateForPercent(double dbVal, short sTargetVal, double dwTargetminInc, int[] range)
         {
             //  Calculation of input temperature setting difference
-            double ddTargetVal = (Math.Abs(range[1]) + range[0])
+            double ddTargetVal = (range[0] - range[1])
                 / Math.Pow(10, dwTargetminInc);
 
             //  Convert "adjustment value-input upper display setting value" to [Temperature]
-            double ddCompVal = (dbVal - sTargetVal) * 100 * 2 / ddTargetVal;
+            double ddCompVal = (dbVal - sTargetVal / Math.Pow(10, dwTargetminInc)) * 100 * 2 / ddTargetVal;
             
             // Example: range {50, -50} with 0 digits gives a span of 100. dbVal 30 and judgment
             // value 10 then give (30 - 10) * 200 / 100 = 40. A span of zero is a double division

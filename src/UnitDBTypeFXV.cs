@@ -59,10 +59,10 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             AlarmVal4                                           = new uint[UnitDBTypeFXV.size]{ 437u, 637u, 837u, 1037u };                       //  Alarm(4) setting value
             // The low voltage and E/I limits come in upper and lower pairs per channel. Each pair
             // sits on consecutive numbers, upper first.
-            LowVoltULimit                                       = new uint[UnitDBTypeFXV.size]{ 591u, 791u, 991u, 1192u };                       //  Upper limit value for low voltage input
-            LowVoltLLimit                                       = new uint[UnitDBTypeFXV.size]{ 592u, 792u, 992u, 1193u };                       //  Input low input lower limit value
-            EIUpperLimit                                        = new uint[UnitDBTypeFXV.size]{ 593u, 793u, 993u, 1194u };                       //  Upper limit of EI type
-            EILowerLimit                                        = new uint[UnitDBTypeFXV.size]{ 594u, 794u, 994u, 1195u };                       //  Input lower limit of E/I input
+            LowVoltULimit                                       = new uint[UnitDBTypeFXV.size]{ 591u, 791u, 991u, 1191u };                       //  Upper limit value for low voltage input
+            LowVoltLLimit                                       = new uint[UnitDBTypeFXV.size]{ 592u, 792u, 992u, 1192u };                       //  Input low input lower limit value
+            EIUpperLimit                                        = new uint[UnitDBTypeFXV.size]{ 593u, 793u, 993u, 1193u };                       //  Upper limit of EI type
+            EILowerLimit                                        = new uint[UnitDBTypeFXV.size]{ 594u, 794u, 994u, 1194u };                       //  Input lower limit of E/I input
             SensorComp                                          = new uint[UnitDBTypeFXV.size]{ 550u, 750u, 950u, 1150u };                       //  Sensor compensation value
         }
     }

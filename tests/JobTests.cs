@@ -165,6 +165,14 @@ namespace TempTurning.Tests
                 saved.WriteCsvData(path);
                 int points = Buffer(saved).Series[2].Points.Count;
                 saved.Close();
+                // A column that the file's control modes do not hold, last in every row.
+                string[] lines = File.ReadAllLines(path, System.Text.Encoding.GetEncoding("Shift_JIS"));
+                int header = Array.FindIndex(lines, l => l.StartsWith("Time\t"));
+                for (int i = header; i < lines.Length; i++)
+                {
+                    lines[i] += "\t" + new[] { "CH1Unknown item", "0", "True", "9" }[Math.Min(i - header, 3)];
+                }
+                File.WriteAllLines(path, lines, System.Text.Encoding.GetEncoding("Shift_JIS"));
 
                 TempTurningDlg dlg = Ui.Open();
                 Ui.Answer(confirm =>
@@ -183,6 +191,9 @@ namespace TempTurning.Tests
                 Assert.Equal(Color.Blue.ToArgb(), pv.Color.ToArgb());
                 Assert.False(Buffer(dlg).Series[3].Enabled);
                 Assert.Equal("25.3℃", dlg.m_c1FlexGrid_MonStatus[2, 2]);
+                Assert.Equal(9d, Buffer(dlg).Series.Last().Points[0].YValues[0]);
+                // The file is closed again: the trace can be saved over it.
+                dlg.WriteCsvData(path);
             });
         }
 
@@ -308,6 +319,14 @@ namespace TempTurning.Tests
                 Ui.PumpUntil(() => "CH3Temperature measured value" == (string)grid[3, 0]);
                 Assert.Equal(15, grid.Rows.Count);
                 Assert.Equal("24.8℃", grid[3, 2]);
+
+                // An item common to all channels is shown by its bare name, which may hold "CH".
+                items[0].iCH = 0;
+                items[0].ParamData.szParamName = "PUNCH count";
+                grid[2, 0] = "PUNCH count";
+                grid.Row = 2;
+                Ui.Click(dlg, "m_ContextMenuItem_Delete_Click");
+                Assert.Equal(12, items.Count);
             });
         }
 

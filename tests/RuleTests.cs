@@ -103,11 +103,31 @@ namespace TempTurning.Tests
                 Ui.Call(dlg, "LocalShowChartForBand", args);
                 Ui.Call(dlg, "LocalShowChartForAdjustSens", args);
                 Ui.Call(dlg, "LocalShowChartForPercent", chart, 0, 1d, 10d, (short)255, 1d, new[] { 1000, -200 });
-                Assert.Equal(new[] { 29d, 29d, 27d, 31d }, chart.Series[0].Points.Select(p => p.YValues[0]).ToArray());
-                Assert.Equal(new[] { 21d, 23d, 19d }, chart.Series[1].Points.Select(p => p.YValues[0]).ToArray());
+                Ui.Call(dlg, "LocalShowChartForPercent", chart, 0, 1d, 10d, (short)255, 1d, new[] { 1000, 200 });
+                Assert.Equal(new[] { 29.5, 29.5, 27.5, 31.5, 29.5 }, chart.Series[0].Points.Select(p => p.YValues[0]).ToArray());
+                Assert.Equal(new[] { 21.5, 23.5, 19.5, 21.5 }, chart.Series[1].Points.Select(p => p.YValues[0]).ToArray());
 
-                Assert.Equal(15d, (double)Ui.Call(dlg, "GetMovePositionValueCompensateForBand", 40d, (short)250, 1d));
+                Assert.Equal(14.5, (double)Ui.Call(dlg, "GetMovePositionValueCompensateForBand", 40d, (short)255, 1d));
                 Assert.Equal(40d, (double)Ui.Call(dlg, "GetMovePositionValueCompensateForPercent", 30d, (short)10, 0d, new[] { 50, -50 }));
+                Assert.Equal(11.25, (double)Ui.Call(dlg, "GetMovePositionValueCompensateForPercent", 30d, (short)255, 1d, new[] { 1000, 200 }));
+
+                // A low voltage range on CH4 reads that channel's own limit words.
+                try
+                {
+                    Ui.SetWord(1101, 46);
+                    Ui.SetWord(1191, 500);
+                    Ui.SetWord(1192, -100);
+                    int[] range = new int[2];
+                    Type kind = typeof(TempTurningDlg).GetNestedType("PROTKIND", BindingFlags.NonPublic);
+                    Assert.True((bool)Ui.Call(dlg, "GetRange", 3, Enum.ToObject(kind, 6), new GRID_DATA(), range, false));
+                    Assert.Equal(new[] { 500, -100 }, range);
+                }
+                finally
+                {
+                    Ui.SetWord(1101, 2);
+                    Ui.SetWord(1191, 0);
+                    Ui.SetWord(1192, 0);
+                }
             });
         }
 
