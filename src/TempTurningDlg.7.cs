@@ -311,7 +311,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                 / Math.Pow(10, dwTargetminInc);
 
             //  Convert "adjustment value-input upper display setting value" to [Temperature]
-            double ddCompVal = (dbVal - sTargetVal / Math.Pow(10, dwTargetminInc)) * 100 * 2 / ddTargetVal;
+            double ddCompVal = GetMovePositionValueCompensateForUpper(dbVal, sTargetVal, dwTargetminInc) * 100 * 2 / ddTargetVal;
             
             // Example: range {50, -50} with 0 digits gives a span of 100. dbVal 30 and judgment
             // value 10 then give (30 - 10) * 200 / 100 = 40. A span of zero is a double division
