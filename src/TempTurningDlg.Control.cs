@@ -351,7 +351,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                         // データ ポイント マーカーの色を取得または設定
                         series.MarkerColor = stParamGridData.ParamData.monitorColor;
                         // マーカーのサイズを取得または設定
-                        series.MarkerSize = 3;
+                        series.MarkerSize = MARKER_SIZE;
                         // 系列を バッファメモリデータグラフに追加
                         m_chart_BufferMemory.Series.Add(series);
                     }
@@ -377,7 +377,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             m_BasicInfo.traceInfoList = new List<ST_TRACE_INFO>();
             {
                 // 入力信号レンジ作成
-                short[] chRange = new short[4];
+                short[] chRange = new short[ConstValuesCH.CH_MAX];
                 if (!m_handller.GetCHInputRange(ref chRange))
                 {
                     MessageBox.Show(m_stringTable.GetString(GXW3StringID.GXW3ID_STR_MONITOR_ERROR_HAPPEND));
@@ -385,7 +385,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                 }
                 // Entries are stored as four per-channel values in channel order; the same layout
                 // is used for every entry below.
-                List<double> Range_Input_lst = new List<double>(4);
+                List<double> Range_Input_lst = new List<double>(ConstValuesCH.CH_MAX);
                 foreach (short val in chRange)
                 {
                     Range_Input_lst.Add(val);
@@ -395,7 +395,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                 m_BasicInfo.traceInfoList.Add(ChRange);
 
                 #region 制御モード
-                List<double> ctrlMode_lst = new List<double>(4);
+                List<double> ctrlMode_lst = new List<double>(ConstValuesCH.CH_MAX);
                 // Each channel's entry is its group's control mode. The loop variable is not used;
                 // only the number of channels in each group matters.
                 foreach (int num in ConstValuesCH.CHList_GR1)
@@ -412,13 +412,13 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
 
                 #region チャンネル制御周期
                 // 制御周期作成
-                short[] chControl = new short[4];
+                short[] chControl = new short[ConstValuesCH.CH_MAX];
                 if (!m_handller.GetControlCycle(ref chControl))
                 {
                     MessageBox.Show(m_stringTable.GetString(GXW3StringID.GXW3ID_STR_MONITOR_ERROR_HAPPEND));
                     return;
                 }
-                List<double> Ctrl_Cycle_lst = new List<double>(4);
+                List<double> Ctrl_Cycle_lst = new List<double>(ConstValuesCH.CH_MAX);
                 foreach (short val in chControl)
                 {
                     Ctrl_Cycle_lst.Add(val);
@@ -432,8 +432,8 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                 // The zone count is recorded as 1 for all four channels and is not read from the
                 // module.
                 short iZoneNum = 1;
-                List<double> Zone_lst = new List<double>(4);
-                for (int iZone = 0; iZone < 4; iZone++)
+                List<double> Zone_lst = new List<double>(ConstValuesCH.CH_MAX);
+                for (int iZone = 0; iZone < ConstValuesCH.CH_MAX; iZone++)
                 {
                     Zone_lst.Add(iZoneNum);
                 }
@@ -442,11 +442,11 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                 #endregion
 
                 #region 警報モード
-                short[,] AlarmMode = new short[4, 4];
+                short[,] AlarmMode = new short[4, ConstValuesCH.CH_MAX];
                 for (short type = 0; type < 4; type++)
                 {
                     List<double> Mode_lst = new List<double>();
-                    for (int ch = 0; ch < 4; ch++)
+                    for (int ch = 0; ch < ConstValuesCH.CH_MAX; ch++)
                     {
                         // Channel and alarm type are passed 1-based to the handler, while the
                         // array is indexed from 0.
@@ -547,7 +547,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             dlg.Dispose();
 
             // MONITOR用の画面更新タイマーを再開
-            StartTimer(ENUM_ID_TIMER_KIND.ID_TIMER_MONITOR, 500);
+            StartTimer(ENUM_ID_TIMER_KIND.ID_TIMER_MONITOR, TEMPTURNING_MONITORTIMER_VAL);
         }
 
         /// <summary>

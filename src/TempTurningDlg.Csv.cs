@@ -324,7 +324,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                             {
                                 Series.ChartType = SeriesChartType.Line;
                                 Series.MarkerStyle = MarkerStyle.Square;
-                                Series.MarkerSize = 3;
+                                Series.MarkerSize = MARKER_SIZE;
                                 m_chart_BufferMemory.Series.Add(Series);
                             }
                             // Only the first matching entry is used for each column.
@@ -527,14 +527,14 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             sw.Write("\r\n");
 
             // Writes the header "CH", "CH1" through "CH4", tab separated.
-            for (int valueIndex = 0; valueIndex <= 4; valueIndex++)
+            for (int valueIndex = 0; valueIndex <= ConstValuesCH.CH_MAX; valueIndex++)
             {
                 OneLineStr = "CH";
                 if (valueIndex != 0)
                     OneLineStr += valueIndex;
                 sw.Write(OneLineStr);
 
-                if (4 > valueIndex)
+                if (ConstValuesCH.CH_MAX > valueIndex)
                     sw.Write("\t");
             }
             sw.Write("\r\n");

@@ -115,12 +115,12 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             m_minInc_Left = MIN_INC.ZERO;
 
             // プロトコル周期(ms)
-            m_dProtInterval = 5000d;
+            m_dProtInterval = TEMPTURNING_PROTTIMER_VAL;
 
             // 表示単位・最小分解能（CHチャネル）
-            m_engUnit_CHList = new ENG_UNIT[4];
+            m_engUnit_CHList = new ENG_UNIT[ConstValuesCH.CH_MAX];
             // One slot per channel, which InitChart fills by channel index up to m_iCH.
-            m_minInc_CHList = new MIN_INC[4];
+            m_minInc_CHList = new MIN_INC[ConstValuesCH.CH_MAX];
         }
 
         /// <summary>
@@ -204,7 +204,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         /// </returns>
         private bool InitChart(Chart chart, ENUM_TARGET_GRID_KIND Targetchart, bool bTraceClearReqest)
         {
-            short[] iRange = new short[4];
+            short[] iRange = new short[ConstValuesCH.CH_MAX];
             double dYaxisMax = 0;
             double dYaxisMin = 0;
             string szChar = "";
@@ -252,7 +252,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                     switch (m_stringTable.GetCulture())
                     {
                         case PROFILE_CULTURE_JA:
-                            separatorCode = "～";
+                            separatorCode = PROFILE_ANALYSIS_JA;
                             step = 1;
                             break;
                         case PROFILE_CULTURE_EN:
@@ -260,15 +260,15 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                             step = 4;
                             break;
                         case PROFILE_CULTURE_KO:
-                            separatorCode = "~";
+                            separatorCode = PROFILE_ANALYSIS_KO;
                             step = 1;
                             break;
                         case PROFILE_CULTURE_ZH_CN:
-                            separatorCode = "～";
+                            separatorCode = PROFILE_ANALYSIS_ZH_CN;
                             step = 1;
                             break;
                         case PROFILE_CULTURE_ZH_HANT:
-                            separatorCode = "～";
+                            separatorCode = PROFILE_ANALYSIS_ZH_HANT;
                             step = 1;
                             break;
                         default:
@@ -774,7 +774,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             // short, dropping any fraction toward zero. Channels without such a series, or with
             // fewer than iPos + 1 points, keep what sTagetVal already held, so the array needs
             // four entries.
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < ConstValuesCH.CH_MAX; i++)
             {
                 //プロットする値の検索・設定
                 string szSearchPoint = "*CH" + (i + 1).ToString() + szTarget;
@@ -838,7 +838,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
 
             // All four channels are read and iCh picks one, so iCh must be 0 to 3. For NOMAL or
             // _NotSupport nothing is read, and 0 is returned with true.
-            short[] sTargetVals = new short[4];
+            short[] sTargetVals = new short[ConstValuesCH.CH_MAX];
             if (PROTKIND.BAND_Mon == protkind ||
                 PROTKIND.UPPER_Mon == protkind)
             {

@@ -368,7 +368,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             }
 
             m_bMonChangeFlg = true;
-            StartTimer(ENUM_ID_TIMER_KIND.ID_TIMER_MONITOR, 500);
+            StartTimer(ENUM_ID_TIMER_KIND.ID_TIMER_MONITOR, TEMPTURNING_MONITORTIMER_VAL);
         }
 
 
@@ -541,7 +541,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
 
                 errDlg.ShowDialog(this);
 
-                StartTimer(ENUM_ID_TIMER_KIND.ID_TIMER_MONITOR, 500);
+                StartTimer(ENUM_ID_TIMER_KIND.ID_TIMER_MONITOR, TEMPTURNING_MONITORTIMER_VAL);
             }
         }
 
@@ -568,7 +568,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             }
 
             // Reached after a successful clear or a No answer, and both restart monitoring.
-            StartTimer(ENUM_ID_TIMER_KIND.ID_TIMER_MONITOR, 500);
+            StartTimer(ENUM_ID_TIMER_KIND.ID_TIMER_MONITOR, TEMPTURNING_MONITORTIMER_VAL);
         }
     }
 }

@@ -23,7 +23,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
     {
         private bool GetCHRange(int iCh, ref int iCHRange)
         {
-            short[] sInputRange = new short[4];
+            short[] sInputRange = new short[ConstValuesCH.CH_MAX];
             if (!m_handller.GetCHInputRange(ref sInputRange))
             {
                 return false;
@@ -330,7 +330,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
 
                 // Reached only when the lock was free. While the handler holds it, the tick ends
                 // with the timer stopped until StartTimer is called again.
-                this.StartTimer(ENUM_ID_TIMER_KIND.ID_TIMER_MONITOR, 500.0);
+                this.StartTimer(ENUM_ID_TIMER_KIND.ID_TIMER_MONITOR, TEMPTURNING_MONITORTIMER_VAL);
             }
         }
 
@@ -517,7 +517,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                 this.m_button_ErrorClear.Enabled = true;
                 this.m_button_ErrDetailDisp.Enabled = true;
 
-                StartTimer(ENUM_ID_TIMER_KIND.ID_TIMER_MONITOR, 500.0);
+                StartTimer(ENUM_ID_TIMER_KIND.ID_TIMER_MONITOR, TEMPTURNING_MONITORTIMER_VAL);
             }
             else
             {
