@@ -41,9 +41,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             {
                 if (stParamGridData.ParamData.iRowIndex == iSelectRowIndex && stParamGridData.ParamData.iColIndex == iSelectColIndex)
                 {
-                    double address = 0;
                     ON_OFF onOffVal;
-                    int iWriteVal = 0;
                     int Value = 0;
 
                     switch (stParamGridData.ParamData.DeviceType)
@@ -118,7 +116,6 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                                 // 253. The cast truncates toward zero, so floating-point error can
                                 // lose one count (e.g. 0.29 × 100 may give 28).
                                 Value = (int)(Value1 * Math.Pow(10, (short)stParamGridData.ParamData.Data_MinInc));
-                                iWriteVal = (int)(Value1 * Math.Pow(10, (short)stParamGridData.ParamData.Data_MinInc));
                             }
                             else
                             {
@@ -127,19 +124,15 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                                 // As above, a display text with no dictionary entry resolves to
                                 // key 0.
                                 Value = FirstVal.Key;
-
-                                iWriteVal = stParamGridData.ParamData.Dictionary_ComboVal.FirstOrDefault(x => x.Value == szSerch).Key;
                             }
 
                             // The write call depends on the data type: a word split into bits, one
                             // bit of a word chosen by iBitPos, or a plain word write. Separate-bit
-                            // writes take the signed address and iWriteVal, while the other two
-                            // take the unsigned address and Value; both values hold the same
-                            // number.
+                            // writes take the signed address, while the other two take the
+                            // unsigned address.
                             if (DATATYPE.WORD_SEPALATE_BIT == stParamGridData.ParamData.Data_Type)
                             {
-                                address = stParamGridData.ParamData.iAddress;
-                                m_handller.WriteBufferMemoryData_Sepalate(address, iWriteVal);
+                                m_handller.WriteBufferMemoryData_Sepalate(stParamGridData.ParamData.iAddress, Value);
                             }
                             else if (DATATYPE.WORD_SELECT_BIT == stParamGridData.ParamData.Data_Type)
                             {

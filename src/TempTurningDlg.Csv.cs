@@ -25,7 +25,6 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         public void ReadCsvData(String csvPath)
         {
             // CSVファイル読込
-            List<CsvData> tenpCsvList = new List<CsvData>();
             String line;
             // Types and methods first. The file is read as Shift_JIS, the same encoding
             // WriteCsvData uses. The reader is disposed on every return.
@@ -138,7 +137,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
 
                 // Channel 0 means an item common to every channel. It matches any dictionary key
                 // at line 152.
-                int ch = int.Parse((Series.Name.Substring(chIndex + 2, 1)));
+                int ch = int.Parse(Series.Name.Substring(chIndex + 2, 1));
 
                 for (int index = 0; index < ConstValuesCH.GRList.Length; index++)
                 {
@@ -385,10 +384,8 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                         if (m_stMonParamGridDataList[gridIndex].iCH == ColumnList[strIndex].iCH
                             && m_stMonParamGridDataList[gridIndex].ParamData.szParamName == ColumnList[strIndex].ParamName)
                         {
-                            int mintColor = ColumnList[strIndex].iColorArgb;
-                            bool dispgraph = ColumnList[strIndex].bVisible;
-                            m_stMonParamGridDataList[gridIndex].ParamData.monitorColor = Color.FromArgb(mintColor);
-                            m_stMonParamGridDataList[gridIndex].ParamData.Dispgraph = dispgraph;
+                            m_stMonParamGridDataList[gridIndex].ParamData.monitorColor = Color.FromArgb(ColumnList[strIndex].iColorArgb);
+                            m_stMonParamGridDataList[gridIndex].ParamData.Dispgraph = ColumnList[strIndex].bVisible;
                             break;
                         }
                     }

@@ -229,18 +229,18 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                     }
 
                     //  Allow negative temperature display
-                    if ((int)GridData.ParamData.Data_MinInc == (int)MIN_INC.ZERO)
+                    if (GridData.ParamData.Data_MinInc == MIN_INC.ZERO)
                     {
                         // No format is applied, so any fraction produced by the compensation is
                         // shown in full, e.g. 12.5, and negative values keep their sign.
-                        m_c1FlexGrid_MonStatus.SetData((int)GridData.ParamData.iRowIndex, (int)GridData.ParamData.iColIndex, val.ToString() + unit);
+                        m_c1FlexGrid_MonStatus.SetData(GridData.ParamData.iRowIndex, GridData.ParamData.iColIndex, val.ToString() + unit);
                     }
                     else
                     {
                         // A digit count of 1 gives "F1", so 23.46 is shown as "23.5" followed by
                         // the unit.
                         minInc = minInc + ((int)GridData.ParamData.Data_MinInc).ToString();
-                        m_c1FlexGrid_MonStatus.SetData((int)GridData.ParamData.iRowIndex, (int)GridData.ParamData.iColIndex, val.ToString(minInc) + unit);
+                        m_c1FlexGrid_MonStatus.SetData(GridData.ParamData.iRowIndex, GridData.ParamData.iColIndex, val.ToString(minInc) + unit);
                     }
                 }
             }
@@ -381,7 +381,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             //  Get whether to target monitor button
             DataPointCollection points = GetDataPointCollection(GridData);
             //  Not possible at monitor data point set channel or 0 count
-            if ((null == points) || (0 == points.Count()))
+            if ((null == points) || (0 == points.Count))
             {
                 // This is the only failing case: no matching series in the buffer memory chart, or
                 // one with no points.
@@ -389,7 +389,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             }
 
             //  Find the graph position just before the cross shape
-            for (int iIndex = 0; iIndex < points.Count(); iIndex++)
+            for (int iIndex = 0; iIndex < points.Count; iIndex++)
             {
                 //  If the cross shape position is larger, store it as the previous plot position
                 if (dbNowPos > points[iIndex].XValue)

@@ -237,7 +237,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                     return false;
                 }
 
-                Dictionary<int, string> values = new Dictionary<int, string>();
+                Dictionary<int, string> values;
                 // ReadProfileData must have filled at least one entry with key 0. Otherwise the
                 // indexer throws, or values is left null and the foreach below throws.
                 m_InputRangeInfo[0].TryGetValue(0, out values);

@@ -481,12 +481,12 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             // series. The plot tick compares this with MAX_PROT_COUNT.
             for (int i = 0; i < this.m_chart_BufferMemory.Series.Count; i++)
             {
-                iCount += (int)(this.m_chart_BufferMemory.Series[i].Points.Count);
+                iCount += this.m_chart_BufferMemory.Series[i].Points.Count;
             }
 
             for (int i = 0; i < this.m_chart_IOSignal.Series.Count; i++)
             {
-                iCount += (int)(this.m_chart_IOSignal.Series[i].Points.Count);
+                iCount += this.m_chart_IOSignal.Series[i].Points.Count;
             }
 
             return iCount;
@@ -779,9 +779,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             // At least one item row must exist before column 1 is filled from row 2.
             if (1 < m_c1FlexGrid_MonStatus.Rows.Count - 1)
             {
-                CellRange range = null;
-
-                range = this.m_c1FlexGrid_MonStatus.GetCellRange(2, 1, m_c1FlexGrid_MonStatus.Rows.Count - 1, 1);
+                CellRange range = this.m_c1FlexGrid_MonStatus.GetCellRange(2, 1, m_c1FlexGrid_MonStatus.Rows.Count - 1, 1);
                 range.Data = "■";
             }
         }
