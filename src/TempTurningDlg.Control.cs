@@ -59,12 +59,12 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                             }
                             else
                             {
-                                string szSerch = (string)pc1FlexGrid[iSelectRowIndex, iSelectColIndex];
+                                string szSearch = (string)pc1FlexGrid[iSelectRowIndex, iSelectColIndex];
 
                                 // Reverse lookup from display text to key. If no entry matches,
                                 // FirstOrDefault returns a default pair whose Key is 0, so an
                                 // unmatched text is written as key 0.
-                                var FirstVal = stParamGridData.ParamData.Dictionary_ComboVal.FirstOrDefault(x => x.Value == szSerch);
+                                var FirstVal = stParamGridData.ParamData.Dictionary_ComboVal.FirstOrDefault(x => x.Value == szSearch);
                                 onOffVal = (ON_OFF)FirstVal.Key;
                             }
                             m_handller.WritePcOneDeviceData(operationType, onOffVal);
@@ -107,20 +107,20 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                                     szDataStr = szDataStr.Replace(szEng, "");
                                 }
 
-                                double Value1 = 0;
+                                double dInputVal = 0;
                                 // The TryParse result is ignored, so text that does not parse is
                                 // written as 0.
-                                double.TryParse(szDataStr, out Value1);
+                                double.TryParse(szDataStr, out dInputVal);
                                 // Scales the displayed decimal to the integer stored in buffer
                                 // memory. Example: "25.3℃" with Data_MinInc 1 gives 25.3 × 10 =
                                 // 253. The cast truncates toward zero, so floating-point error can
                                 // lose one count (e.g. 0.29 × 100 may give 28).
-                                Value = (int)(Value1 * Math.Pow(10, (short)stParamGridData.ParamData.Data_MinInc));
+                                Value = (int)(dInputVal * Math.Pow(10, (short)stParamGridData.ParamData.Data_MinInc));
                             }
                             else
                             {
-                                string szSerch = (string)pc1FlexGrid[iSelectRowIndex, iSelectColIndex];
-                                var FirstVal = stParamGridData.ParamData.Dictionary_ComboVal.FirstOrDefault(x => x.Value == szSerch);
+                                string szSearch = (string)pc1FlexGrid[iSelectRowIndex, iSelectColIndex];
+                                var FirstVal = stParamGridData.ParamData.Dictionary_ComboVal.FirstOrDefault(x => x.Value == szSearch);
                                 // As above, a display text with no dictionary entry resolves to
                                 // key 0.
                                 Value = FirstVal.Key;

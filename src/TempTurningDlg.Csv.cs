@@ -106,38 +106,38 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                 List<Dictionary<int, State.Data>> dataDicList = new List<Dictionary<int, State.Data>>();
 
                 // キャプチャ対象変数をセット
-                Series Series = new Series();
-                Series.XValueType = ChartValueType.DateTime;
-                Series.IsVisibleInLegend = false;
-                Series.Name = columnNames[i];
+                Series series = new Series();
+                series.XValueType = ChartValueType.DateTime;
+                series.IsVisibleInLegend = false;
+                series.Name = columnNames[i];
                 // Column names contain "CH" followed by one channel digit and one separator
                 // character. The parameter name starts three characters after "CH". For example,
                 // in "CH1_Temp" the channel is 1 and the name is "Temp". Without "CH", IndexOf
                 // returns -1, so the name starts at index 2 and the channel is read from index 1.
-                int chIndex = Series.Name.IndexOf("CH");
-                string paramName = Series.Name.Substring(chIndex + 3);
+                int chIndex = series.Name.IndexOf("CH");
+                string paramName = series.Name.Substring(chIndex + 3);
 
                 bool isAppendInfo = false;
-                if (Series.Name.StartsWith("*"))
+                if (series.Name.StartsWith("*"))
                 {
                     isAppendInfo = true;
                 }
 
                 string orgParamName = paramName;
-                int sufixNum = 0;
+                int suffixNum = 0;
 
                 // A trailing digit is treated as a numeric suffix and removed, so "Alarm2" is
-                // matched as "Alarm" with sufixNum 2. Both the stripped and the original name are
+                // matched as "Alarm" with suffixNum 2. Both the stripped and the original name are
                 // tried below.
-                string paramNameSufix = paramName.Substring(paramName.Length - 1);
-                if (int.TryParse(paramNameSufix, out sufixNum))
+                string paramNameSuffix = paramName.Substring(paramName.Length - 1);
+                if (int.TryParse(paramNameSuffix, out suffixNum))
                 {
                     paramName = paramName.Substring(0, paramName.Length - 1);
                 }
 
                 // Channel 0 means an item common to every channel. It matches any dictionary key
                 // at line 152.
-                int ch = int.Parse(Series.Name.Substring(chIndex + 2, 1));
+                int ch = int.Parse(series.Name.Substring(chIndex + 2, 1));
 
                 for (int index = 0; index < ConstValuesCH.GRList.Length; index++)
                 {
@@ -195,11 +195,11 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                             }
                             if (isSameParamName == false)
                             {
-                                sufixNum = 0;
+                                suffixNum = 0;
                                 paramName = orgParamName;
                             }
 
-                            Series.YAxisType = GetYAxisType(chParamPair.Value);
+                            series.YAxisType = GetYAxisType(chParamPair.Value);
 
                             GRID_DATA stSetParam = new GRID_DATA();
                             stSetParam.iCH = ch;
@@ -296,7 +296,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                             {
                                 // Suffixed entries are charted but not added to the status grid,
                                 // so each parameter appears once there.
-                                if (sufixNum == 0)
+                                if (suffixNum == 0)
                                 {
                                     m_stMonParamGridDataList.Add(stSetParam);
                                 }
@@ -315,16 +315,16 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
 
                             if (CHART_TYPE.IOSIGNAL == chParamPair.Value.m_chart_Type)
                             {
-                                Series.YAxisType = AxisType.Primary;
-                                Series.ChartType = SeriesChartType.StepLine;
-                                m_chart_IOSignal.Series.Add(Series);
+                                series.YAxisType = AxisType.Primary;
+                                series.ChartType = SeriesChartType.StepLine;
+                                m_chart_IOSignal.Series.Add(series);
                             }
                             else
                             {
-                                Series.ChartType = SeriesChartType.Line;
-                                Series.MarkerStyle = MarkerStyle.Square;
-                                Series.MarkerSize = MARKER_SIZE;
-                                m_chart_BufferMemory.Series.Add(Series);
+                                series.ChartType = SeriesChartType.Line;
+                                series.MarkerStyle = MarkerStyle.Square;
+                                series.MarkerSize = MARKER_SIZE;
+                                m_chart_BufferMemory.Series.Add(series);
                             }
                             // Only the first matching entry is used for each column.
                             break;
@@ -337,8 +337,8 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                 if (ColumnList.Count < i)
                 {
                     ColumnList.Add(new ST_COLUMN_INFO(ch, paramName, CATEGORY.CTRL_PARAM, CHART_TYPE.MONITOR, isAppendInfo));
-                    Series.ChartType = SeriesChartType.Line;
-                    m_chart_BufferMemory.Series.Add(Series);
+                    series.ChartType = SeriesChartType.Line;
+                    m_chart_BufferMemory.Series.Add(series);
                 }
             }
 
@@ -411,8 +411,8 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                 // Data series start at index 2 in the buffer chart and index 1 in the IO chart.
                 // The earlier indexes hold series that InitChart adds. Columns are routed by chart
                 // type in the same order the series were added.
-                int seriseIndex_BufferMemory = 2;
-                int seriseIndex_IOSignal = 1;
+                int seriesIndex_BufferMemory = 2;
+                int seriesIndex_IOSignal = 1;
                 for (int valueIndex = 1; valueIndex < columnNames.Length; valueIndex++)
                 {
                     DataPoint point = new DataPoint();
@@ -424,17 +424,17 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                     bool bDisp = ColumnList[valueIndex - 1].bVisible;
                     if (CHART_TYPE.IOSIGNAL == type)
                     {
-                        this.m_chart_IOSignal.Series[seriseIndex_IOSignal].Points.Add(point);
-                        this.m_chart_IOSignal.Series[seriseIndex_IOSignal].Color = Color.FromArgb(argb);
-                        this.m_chart_IOSignal.Series[seriseIndex_IOSignal].Enabled = bDisp;
-                        seriseIndex_IOSignal++;
+                        this.m_chart_IOSignal.Series[seriesIndex_IOSignal].Points.Add(point);
+                        this.m_chart_IOSignal.Series[seriesIndex_IOSignal].Color = Color.FromArgb(argb);
+                        this.m_chart_IOSignal.Series[seriesIndex_IOSignal].Enabled = bDisp;
+                        seriesIndex_IOSignal++;
                     }
                     else
                     {
-                        this.m_chart_BufferMemory.Series[seriseIndex_BufferMemory].Points.Add(point);
-                        this.m_chart_BufferMemory.Series[seriseIndex_BufferMemory].Color = Color.FromArgb(argb);
-                        this.m_chart_BufferMemory.Series[seriseIndex_BufferMemory].Enabled = bDisp;
-                        seriseIndex_BufferMemory++;
+                        this.m_chart_BufferMemory.Series[seriesIndex_BufferMemory].Points.Add(point);
+                        this.m_chart_BufferMemory.Series[seriesIndex_BufferMemory].Color = Color.FromArgb(argb);
+                        this.m_chart_BufferMemory.Series[seriesIndex_BufferMemory].Enabled = bDisp;
+                        seriesIndex_BufferMemory++;
                     }
                     lastOaDate = OneCsvData.TraceDateTime.ToOADate();
                 }
@@ -639,8 +639,8 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                     // for the rest of the row, so the IO block never writes its own time.
                     if (true == writtenTime)
                     {
-                        DateTime TestTime = DateTime.FromOADate(this.m_chart_BufferMemory.Series[seriesCount].Points[count].XValue);
-                        OneLineStr = TestTime.ToString();
+                        DateTime TraceTime = DateTime.FromOADate(this.m_chart_BufferMemory.Series[seriesCount].Points[count].XValue);
+                        OneLineStr = TraceTime.ToString();
                         OneLineStr = EncloseDoubleQuotesIfNeed(OneLineStr);
                         sw.Write(OneLineStr);
                         sw.Write("\t");
@@ -663,9 +663,9 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                 {
                     if (true == writtenTime)
                     {
-                        string TestTimeStr = DateTime.FromOADate(this.m_chart_IOSignal.Series[seriesCount].Points[count].XValue).ToString();
-                        TestTimeStr = EncloseDoubleQuotesIfNeed(TestTimeStr);
-                        sw.Write(TestTimeStr);
+                        string TraceTimeStr = DateTime.FromOADate(this.m_chart_IOSignal.Series[seriesCount].Points[count].XValue).ToString();
+                        TraceTimeStr = EncloseDoubleQuotesIfNeed(TraceTimeStr);
+                        sw.Write(TraceTimeStr);
                         sw.Write("\t");
                         writtenTime = true;
                     }

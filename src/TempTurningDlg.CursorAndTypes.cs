@@ -93,9 +93,9 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             // The plot index is found once, from the first entry's series, and reused for every
             // entry. All series are therefore expected to share the same sample positions. A
             // series with fewer points than pos yields 0 (see GetPositionValue).
-            GRID_DATA temp = m_stMonParamGridDataList[0];
+            GRID_DATA firstGridData = m_stMonParamGridDataList[0];
 
-            if (!GetPrePlotPosition(temp, dbNowPos, ref dbPrePos, ref pos))
+            if (!GetPrePlotPosition(firstGridData, dbNowPos, ref dbPrePos, ref pos))
             {
                 // The first entry has no series or no points. The cursor goes back to 0, which the
                 // mouse handler's positive-position test then skips.
@@ -255,13 +255,13 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         /// </summary>
         /// <param name="dbVal">Value to be compensated</param>
         /// <param name="sTargetVal">Judgment value to be compensated</param>
-        /// <param name="dwTargetminInc">Number of digits after decimal point judgment value to be colmpensated</param>
+        /// <param name="dTargetMinInc">Number of digits after decimal point judgment value to be colmpensated</param>
         /// <returns>Compensated temperature value</returns>
-        private double GetMovePositionValueCompensateForUpper(double dbVal, short sTargetVal, double dwTargetminInc)
+        private double GetMovePositionValueCompensateForUpper(double dbVal, short sTargetVal, double dTargetMinInc)
         {
             //  Conversion to temperature values using the number of decimal places of the judgment values
             //  (Judgment value compensation)
-            double dTargetVal = sTargetVal / Math.Pow(10, dwTargetminInc);
+            double dTargetVal = sTargetVal / Math.Pow(10, dTargetMinInc);
             //  Temperature subtraction of value to be compensated for the input upper limit value
             dbVal -= dTargetVal;
 
@@ -275,12 +275,12 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         /// </summary>
         /// <param name="dbVal">Value to be compensated</param>
         /// <param name="sTargetVal">Judgment value to be compensated</param>
-        /// <param name="dwTargetminInc">Number of digits after decimal point judgment value to be colmpensated</param>
+        /// <param name="dTargetMinInc">Number of digits after decimal point judgment value to be colmpensated</param>
         /// <returns>Compensated Temperature value</returns>
-        private double GetMovePositionValueCompensateForBand(double dbVal, short sTargetVal, double dwTargetminInc)
+        private double GetMovePositionValueCompensateForBand(double dbVal, short sTargetVal, double dTargetMinInc)
         {
             //  Conversion of temperature value for input upper limit (calculation only)
-            return GetMovePositionValueCompensateForUpper(dbVal, sTargetVal, dwTargetminInc);
+            return GetMovePositionValueCompensateForUpper(dbVal, sTargetVal, dTargetMinInc);
         }
 
         /// <summary>
@@ -288,12 +288,12 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         /// </summary>
         /// <param name="dbVal">Value to be compensated</param>
         /// <param name="sTargetVal">Judgment value to be compensated</param>
-        /// <param name="dwTargetminInc">Number of digits after decimal point judgment value to be colmpensated</param>
+        /// <param name="dTargetMinInc">Number of digits after decimal point judgment value to be colmpensated</param>
         /// <returns>Compensated temperature value</returns>
-        private double GetMovePositionValueCompensateForAdjustSens(double dbVal, short sTargetVal, double dwTargetminInc)
+        private double GetMovePositionValueCompensateForAdjustSens(double dbVal, short sTargetVal, double dTargetMinInc)
         {
             //  Calculate value compensation, converting temperature value for input upper limit (calculation only)
-            return GetMovePositionValueCompensateForUpper(dbVal, sTargetVal, dwTargetminInc);
+            return GetMovePositionValueCompensateForUpper(dbVal, sTargetVal, dTargetMinInc);
         }
 
         /// <summary>
@@ -301,22 +301,22 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         /// </summary>
         /// <param name="dbVal">Value to be compensated</param>
         /// <param name="sTargetVal">Judgment value to be compensated</param>
-        /// <param name="dwTargetminInc">Number of digits after decimal point judgment value to be colmpensated</param>
+        /// <param name="dTargetMinInc">Number of digits after decimal point judgment value to be colmpensated</param>
         /// <param name="range">Input temperature range</param>
         /// <returns>Compensated temperature value</returns>
-        private double GetMovePositionValueCompensateForPercent(double dbVal, short sTargetVal, double dwTargetminInc, int[] range)
+        private double GetMovePositionValueCompensateForPercent(double dbVal, short sTargetVal, double dTargetMinInc, int[] range)
         {
             //  Calculation of input temperature setting difference
-            double ddTargetVal = (range[0] - range[1])
-                / Math.Pow(10, dwTargetminInc);
+            double dRangeWidth = (range[0] - range[1])
+                / Math.Pow(10, dTargetMinInc);
 
             //  Convert "adjustment value-input upper display setting value" to [Temperature]
-            double ddCompVal = GetMovePositionValueCompensateForUpper(dbVal, sTargetVal, dwTargetminInc) * 100 * 2 / ddTargetVal;
+            double dCompVal = GetMovePositionValueCompensateForUpper(dbVal, sTargetVal, dTargetMinInc) * 100 * 2 / dRangeWidth;
             
             // Example: range {50, -50} with 0 digits gives a span of 100. dbVal 30 and judgment
             // value 10 then give (30 - 10) * 200 / 100 = 40. A span of zero is a double division
             // by zero and yields infinity or NaN, not an exception.
-            return ddCompVal;
+            return dCompVal;
         }
 
         /// <summary>

@@ -197,12 +197,12 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         /// バッファメモリの初期化
         /// </summary>
         /// <param name="chart">初期化対象のチャート</param>
-        /// <param name="Targetgrid">初期化対象のグリッド</param>
-        /// <param name="bTraceClearReqest">トレースクリアが要求されたか否かを保持す</param>
+        /// <param name="Targetchart">初期化対象のグリッド</param>
+        /// <param name="bTraceClearRequest">トレースクリアが要求されたか否かを保持す</param>
         /// <returns>
         /// 	<c>true</c> OK / <c>false</c> NG 
         /// </returns>
-        private bool InitChart(Chart chart, ENUM_TARGET_GRID_KIND Targetchart, bool bTraceClearReqest)
+        private bool InitChart(Chart chart, ENUM_TARGET_GRID_KIND Targetchart, bool bTraceClearRequest)
         {
             short[] iRange = new short[ConstValuesCH.CH_MAX];
             double dYaxisMax = 0;
@@ -228,7 +228,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
 
             // Ranges are read from the device only for the buffer memory chart and not on a trace
             // clear, so a clear keeps the scale already set.
-            if (m_chart_BufferMemory == chart && !bTraceClearReqest)
+            if (m_chart_BufferMemory == chart && !bTraceClearRequest)
             {
                 // One range code per channel lands in iRange. Its four slots, like the per-channel
                 // arrays, mean m_iCH must not exceed 4.
@@ -619,17 +619,17 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         /// CHのRangeからInRange,EI,LowVoltのいずれかを返す
         /// </summary>
         /// <param name="iRangeCH"></param>
-        private SPANTYPE GetSpanType(int iRangeCH, MODE_KIND sConsitionMode)
+        private SPANTYPE GetSpanType(int iRangeCH, MODE_KIND sConditionMode)
         {
             // The mode check takes precedence: in the four EE/EI modes the result is EI whatever
             // the range code. Range codes 46 and 47 give LowVolt only in other modes, and all
             // other codes give InRange.
             SPANTYPE eRet = SPANTYPE.InRange;
             // EI CHの場合
-            if (MODE_KIND.NORMAL_EE == sConsitionMode ||
-                MODE_KIND.NORMAL_EI == sConsitionMode ||
-                MODE_KIND.HEAT_AND_COOL_EE == sConsitionMode ||
-                MODE_KIND.HEAT_AND_COOL_EI == sConsitionMode)
+            if (MODE_KIND.NORMAL_EE == sConditionMode ||
+                MODE_KIND.NORMAL_EI == sConditionMode ||
+                MODE_KIND.HEAT_AND_COOL_EE == sConditionMode ||
+                MODE_KIND.HEAT_AND_COOL_EI == sConditionMode)
             {
                 eRet = SPANTYPE.EI;
             }
@@ -647,7 +647,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         /// </summary>
         /// <param name="iCh"></param>
         /// <returns></returns>
-        private short GetConditonMode(int iCh)
+        private short GetConditionMode(int iCh)
         {
             // iCh 0 or 1 takes group 1's mode, and 2 or above takes group 2's.
             short conditionMode = m_controlMode_GR1;
@@ -766,13 +766,13 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         /// </summary>
         /// <param name="iPos">取得先のシークポジション</param>
         /// <param name="szTarget">取得する名称</param>
-        /// <param name="sTagetVal">CHの目標値</param>
-        private void GetCHTargetForSamplingData(int iPos, string szTarget, ref short[] sTagetVal)
+        /// <param name="sTargetVal">CHの目標値</param>
+        private void GetCHTargetForSamplingData(int iPos, string szTarget, ref short[] sTargetVal)
         {
             // Looks for series named "*CH<n><name>", the starred form GetCHStr gives append-info
             // rows; channel index 0 with name X gives "*CH1X". The double Y value is cast to
             // short, dropping any fraction toward zero. Channels without such a series, or with
-            // fewer than iPos + 1 points, keep what sTagetVal already held, so the array needs
+            // fewer than iPos + 1 points, keep what sTargetVal already held, so the array needs
             // four entries.
             for (int i = 0; i < ConstValuesCH.CH_MAX; i++)
             {
@@ -788,7 +788,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                         && iPos < m_chart_BufferMemory.Series[j].Points.Count)
                     {
                         // プロットポイントの値取得
-                        sTagetVal[i] = (short)m_chart_BufferMemory.Series[j].Points[iPos].YValues[0];
+                        sTargetVal[i] = (short)m_chart_BufferMemory.Series[j].Points[iPos].YValues[0];
 
                         break;
                     }
@@ -886,19 +886,19 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         /// <summary>
         /// プロトコル種別用のレンジを取得する
         /// </summary>
-        private bool GetRange(int iCh, PROTKIND protkind, GRID_DATA GridData, ref int[] renge, bool bProted = false)
+        private bool GetRange(int iCh, PROTKIND protkind, GRID_DATA GridData, ref int[] range, bool bProted = false)
         {
             bool bRet = true;
 
             int iRange = 0;
             SPANTYPE eSpanType = SPANTYPE._NotSupport;
-            short sConsitionMode = GetConditonMode(iCh);
+            short sConditionMode = GetConditionMode(iCh);
 
             // 偏差/目標値割合値のみスケールを取得するために処理しない
             if (PROTKIND.BAND_SetValPercent != protkind)
             {
                 // Only BAND_SetValPercent needs an input range. Every other kind returns true with
-                // renge untouched.
+                // range untouched.
                 return bRet;
             }
 
@@ -919,27 +919,27 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             if (bRet)
             {
                 // CHのRangeからInRange,EI,LowVoltのいずれかを返す
-                eSpanType = GetSpanType(iRange, (MODE_KIND)sConsitionMode);
+                eSpanType = GetSpanType(iRange, (MODE_KIND)sConditionMode);
             }
 
             // 入力値レンジの取得
             if (bRet)
             {
                 // Each span type reads its limits from a different handler call, and only the
-                // matching call fills renge.
+                // matching call fills range.
                 if (SPANTYPE.InRange == eSpanType)
                 {
-                    bRet = m_handller.GetInputRange(iCh, iRange, sConsitionMode, ref renge);
+                    bRet = m_handller.GetInputRange(iCh, iRange, sConditionMode, ref range);
                 }
                 // 外部信号の取得
                 else if (SPANTYPE.LowVolt == eSpanType)
                 {
-                    bRet = m_handller.GetLowVoltRange(iCh, ref renge);
+                    bRet = m_handller.GetLowVoltRange(iCh, ref range);
                 }
                 // EIの場合
                 else if (SPANTYPE.EI == eSpanType)
                 {
-                    bRet = m_handller.GetExternalRange(iCh, ref renge);
+                    bRet = m_handller.GetExternalRange(iCh, ref range);
                 }
                 else
                 {

@@ -331,7 +331,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                     if (m_stMonParamGridDataList[i].ParamData.szParamName == (string)this.m_c1FlexGrid_MonStatus[this.m_c1FlexGrid_MonStatus.Row, 0]
                          && m_stMonParamGridDataList[i].iCH == CH)
                     {
-                        int iFsrchRowIndexNo = m_stMonParamGridDataList[i].ParamData.iRowIndex;
+                        int iRemovedRowIndex = m_stMonParamGridDataList[i].ParamData.iRowIndex;
                         // Removing shifts the list, so index i now holds the next entry. The loop
                         // then moves on to i + 1, which is why that entry is renumbered below and
                         // not by the check at the top.
@@ -340,7 +340,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
 
                         // Skipped when the removed row was the grid's last row, because then no
                         // entry follows at index i.
-                        if (iFsrchRowIndexNo != this.m_c1FlexGrid_MonStatus.Rows.Count)
+                        if (iRemovedRowIndex != this.m_c1FlexGrid_MonStatus.Rows.Count)
                         {
                             m_stMonParamGridDataList[i].ParamData.iRowIndex = i + 2;
                         }
@@ -354,11 +354,11 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                     if ("CH" + m_stMonParamGridDataList[i].iCH.ToString() + m_stMonParamGridDataList[i].ParamData.szParamName == (string)this.m_c1FlexGrid_MonStatus[this.m_c1FlexGrid_MonStatus.Row, 0]
                          && m_stMonParamGridDataList[i].iCH == CH)
                     {
-                        int iFsrchRowIndexNo = m_stMonParamGridDataList[i].ParamData.iRowIndex;
+                        int iRemovedRowIndex = m_stMonParamGridDataList[i].ParamData.iRowIndex;
                         m_stMonParamGridDataList.Remove(m_stMonParamGridDataList[i]);
                         this.m_c1FlexGrid_MonStatus.RemoveItem(this.m_c1FlexGrid_MonStatus.Row);
 
-                        if (iFsrchRowIndexNo != this.m_c1FlexGrid_MonStatus.Rows.Count)
+                        if (iRemovedRowIndex != this.m_c1FlexGrid_MonStatus.Rows.Count)
                         {
                             m_stMonParamGridDataList[i].ParamData.iRowIndex = i + 2;
                         }
@@ -379,11 +379,11 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         /// <param name="e">パラメータ</param>
         private void m_ContextMenuItem_ColorChange_Click(object sender, System.EventArgs e)
         {
-            ColorDialog dlgResult = new ColorDialog();
+            ColorDialog colorDlg = new ColorDialog();
 
-            if (dlgResult.ShowDialog() == DialogResult.OK)
+            if (colorDlg.ShowDialog() == DialogResult.OK)
             {
-                Color colVal = dlgResult.Color;
+                Color colVal = colorDlg.Color;
 
                 // Every entry whose display label matches the selected row takes the colour, so
                 // duplicate labels all change.

@@ -49,12 +49,12 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             return bResult;
         }
 
-        private bool IsChkToReachTargetValue(string strCh, Chart Chart, int iRoop, GRID_DATA GridData)
+        private bool IsChkToReachTargetValue(string strCh, Chart Chart, int iSeriesIndex, GRID_DATA GridData)
         {
             bool bResult = false;
             // Keeps the RM_TEMP item out of series named exactly channel plus RM_PRESS or
             // TARGET_VALUE, even when their names pass the contains check in showChart.
-            if (IsContainTargetValChartStr(strCh, Chart.Series[iRoop].Name) && IsContainTargetValGridStr(GridData.ParamData.szParamName))
+            if (IsContainTargetValChartStr(strCh, Chart.Series[iSeriesIndex].Name) && IsContainTargetValGridStr(GridData.ParamData.szParamName))
             {
                 bResult = true;
             }
@@ -85,53 +85,53 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             return bResult;
         }
 
-        private void LocalShowChartForUpper(ref Chart Chart, int iRoop, double XValue, double YValue, short sTargetVal, double dwTargetminInc)
+        private void LocalShowChartForUpper(ref Chart Chart, int iSeriesIndex, double XValue, double YValue, short sTargetVal, double dTargetMinInc)
         {
             // The target is scaled with its fraction: 255 with minInc 1 becomes 25.5. The upper
             // line is that plus YValue, so YValue acts as an offset, not a reading.
-            double dTargetVal = sTargetVal / Math.Pow(10, dwTargetminInc);
+            double dTargetVal = sTargetVal / Math.Pow(10, dTargetMinInc);
             double dUpperValue = dTargetVal + YValue;
-            Chart.Series[iRoop].Points.Add(new DataPoint(XValue, dUpperValue));
+            Chart.Series[iSeriesIndex].Points.Add(new DataPoint(XValue, dUpperValue));
         }
 
-        private void LocalShowChartForBand(ref Chart Chart, int iRoop, double XValue, double YValue, short sTargetVal, double dwTargetminInc)
+        private void LocalShowChartForBand(ref Chart Chart, int iSeriesIndex, double XValue, double YValue, short sTargetVal, double dTargetMinInc)
         {
-            double dTargetVal = sTargetVal / Math.Pow(10, dwTargetminInc);
-            // Upper and lower lines go to series iRoop and iRoop + 1, so the lower series must
+            double dTargetVal = sTargetVal / Math.Pow(10, dTargetMinInc);
+            // Upper and lower lines go to series iSeriesIndex and iSeriesIndex + 1, so the lower series must
             // directly follow the upper one in the collection. The lower one copies the upper
             // one's visibility.
             double dUpperValue = dTargetVal + YValue;
             double dLowerValue = dTargetVal - YValue;
-            Chart.Series[iRoop].Points.Add(new DataPoint(XValue, dUpperValue));
-            Chart.Series[iRoop + 1].Points.Add(new DataPoint(XValue, dLowerValue));
-            Chart.Series[iRoop + 1].Enabled = Chart.Series[iRoop].Enabled;
+            Chart.Series[iSeriesIndex].Points.Add(new DataPoint(XValue, dUpperValue));
+            Chart.Series[iSeriesIndex + 1].Points.Add(new DataPoint(XValue, dLowerValue));
+            Chart.Series[iSeriesIndex + 1].Enabled = Chart.Series[iSeriesIndex].Enabled;
         }
 
-        private void LocalShowChartForAdjustSens(ref Chart Chart, int iRoop, double XValue, double YValue, short sTargetVal, double dwTargetminInc)
+        private void LocalShowChartForAdjustSens(ref Chart Chart, int iSeriesIndex, double XValue, double YValue, short sTargetVal, double dTargetMinInc)
         {
-            double dTargetVal = sTargetVal / Math.Pow(10, dwTargetminInc);
+            double dTargetVal = sTargetVal / Math.Pow(10, dTargetMinInc);
             // YValue is the full band width here, so each line sits half of it from the target:
             // target 25 with YValue 4 gives 27 and 23.
             double dUpperValue = dTargetVal + YValue / 2.0;
             double dLowerValue = dTargetVal - YValue / 2.0;
-            Chart.Series[iRoop].Points.Add(new DataPoint(XValue, dUpperValue));
-            Chart.Series[iRoop + 1].Points.Add(new DataPoint(XValue, dLowerValue));
-            Chart.Series[iRoop + 1].Enabled = Chart.Series[iRoop].Enabled;
+            Chart.Series[iSeriesIndex].Points.Add(new DataPoint(XValue, dUpperValue));
+            Chart.Series[iSeriesIndex + 1].Points.Add(new DataPoint(XValue, dLowerValue));
+            Chart.Series[iSeriesIndex + 1].Enabled = Chart.Series[iSeriesIndex].Enabled;
         }
 
-        private void LocalShowChartForPercent(ref Chart Chart, int iRoop, double XValue, double YValue, short sTargetVal, double dwTargetminInc, int[] range)
+        private void LocalShowChartForPercent(ref Chart Chart, int iSeriesIndex, double XValue, double YValue, short sTargetVal, double dTargetMinInc, int[] range)
         {
-            double dTargetVal = sTargetVal / Math.Pow(10, dwTargetminInc);
+            double dTargetVal = sTargetVal / Math.Pow(10, dTargetMinInc);
             double dUpperValue, dLowerValue;
             // Range width in display units: range[0] 1000, range[1] -200 and minInc 1 give 120.
             // YValue 10 then makes a band of 12, drawn at target ±6.
-            double dRangeWidth = (range[0] - range[1]) / Math.Pow(10, dwTargetminInc);
+            double dRangeWidth = (range[0] - range[1]) / Math.Pow(10, dTargetMinInc);
             double dBandWidth = dRangeWidth * (YValue / 100.0);
             dUpperValue = dTargetVal + dBandWidth / 2.0;
             dLowerValue = dTargetVal - dBandWidth / 2.0;
-            Chart.Series[iRoop].Points.Add(new DataPoint(XValue, dUpperValue));
-            Chart.Series[iRoop + 1].Points.Add(new DataPoint(XValue, dLowerValue));
-            Chart.Series[iRoop + 1].Enabled = Chart.Series[iRoop].Enabled;
+            Chart.Series[iSeriesIndex].Points.Add(new DataPoint(XValue, dUpperValue));
+            Chart.Series[iSeriesIndex + 1].Points.Add(new DataPoint(XValue, dLowerValue));
+            Chart.Series[iSeriesIndex + 1].Enabled = Chart.Series[iSeriesIndex].Enabled;
         }
 
         private bool showChart(Chart Chart, GRID_DATA GridData, double XValue, double YValue, bool AppendInfoFlg)
