@@ -26,7 +26,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         {
             // CSVファイル読込
             String line;
-            // Types and methods first. The file is read as Shift_JIS, the same encoding
+            // The file is read as Shift_JIS, the same encoding
             // WriteCsvData uses. The reader is disposed on every return.
             using StreamReader sr = new StreamReader(csvPath, Encoding.GetEncoding("Shift_JIS"));
             // Title
@@ -136,7 +136,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                 }
 
                 // Channel 0 means an item common to every channel. It matches any dictionary key
-                // at line 152.
+                // in the loop below.
                 int ch = int.Parse(series.Name.Substring(chIndex + 2, 1));
 
                 for (int index = 0; index < ConstValuesCH.GRList.Length; index++)
@@ -782,7 +782,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                     {
                         MonStatusChange();
                     }
-                    // 保護動作中は終了する
+                    // プロット中は停止する
                     if (m_handller.GetProtStatus() == true)
                     {
                         ProtChange();

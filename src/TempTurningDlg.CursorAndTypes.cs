@@ -44,10 +44,10 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         /// <param name="e">Event arguments</param>
         private void m_chart_BufferMemory_MouseDown(object sender, MouseEventArgs e)
         {
-            //  Transition to prot operation state 
+            //  While plotting
             if (m_handller.GetProtStatus())
             {
-                // Cursor lookups are ignored during the prot operation, so the grid is not
+                // Cursor lookups are ignored while plotting, so the grid is not
                 // rewritten and monitoring is neither paused nor resumed meanwhile.
                 return;
             }
@@ -171,8 +171,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                 short sTargetVal = 0;
                 int[] iRange = new int[2];
 
-                /// Acquisition of temperature control setting value implemented by mechanical protection operation
-                //  Judgment of OT operation
+                //  Judgment of the plot kind
                 bRet = this.GetProtKind(GridData, ref kind, true); 
                 // The three lookups run in order, each only if the previous one succeeded. kind
                 // selects which judgment value GetTargetVal reads at pos. iRange is used only by
@@ -251,7 +250,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         }
 
         /// <summary>
-        /// Compensation of temperature value of OT operation for converting temperature (C) → adjusted value
+        /// Compensation of a plotted value for converting temperature (C) → adjusted value
         /// </summary>
         /// <param name="dbVal">Value to be compensated</param>
         /// <param name="sTargetVal">Judgment value to be compensated</param>
@@ -603,7 +602,6 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         /// <param name="controlMode">control_mode</param>
         internal void GetControlState(short controlMode, out State controlState)
         {
-            // controlState is assigned on every path, so the out parameter is always set.
             switch (controlMode)
             {
                 case (short)MODE_KIND.NORMAL_II:
@@ -686,7 +684,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         }
 
         /// <summary>
-        /// Class for controlling the log creation thread
+        /// One sample row of a CSV file
         /// </summary>
         public class CsvData
         {
@@ -771,11 +769,11 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         }
 
         /// <summary>
-        /// Protection action
+        /// Plot kind
         /// </summary>
         private enum PROTKIND
         {
-            NOMAL               = 0,        // Not OT operation
+            NOMAL               = 0,        // Plain value
             BAND_Mon            = 1,        // Input band monitor values
             UPPER_Mon           = 2,        // Input upper monitor value
             BAND_SetVal         = 3,        // Input temperature range set value (LL, UL)
@@ -822,10 +820,6 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         /// </summary>
         public enum ENUM_ID_CONTROL_ORDER
         {
-            /// <summary>
-            /// Numbering starts at 2. The values are explicit, so they hold even if members are
-            /// reordered.
-            /// </summary>
             ID_CONTROL_ORDER_SETMOVE = 2,               // Control · run start
             ID_CONTROL_ORDER_AUTOTURNING = 3,           // Start autotuning
             ID_CONTROL_ORDER_PIDCONTROL = 4,            // PID control
@@ -867,12 +861,12 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             ID_TIMER_MONITOR,
 
             /// <summary>
-            /// Automatic adjustment timer
+            /// Automatic plot timer
             /// </summary>
             ID_TIMER_PROT_AUTO,
 
             /// <summary>
-            /// Check OT operation timer of user
+            /// Plot timer started by the user
             /// </summary>
             ID_TIMER_PROT_USER,
             
@@ -908,10 +902,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         /// </summary>
         public enum ENUM_ID_ALARM_KIND : uint
         {
-            /// <summary>
-            /// The enum is uint-based; 0 means no alarm.
-            /// </summary>
-            ID_ALARM_KIND_NONE = 0,
+            ID_ALARM_KIND_NONE = 0,                             // 0:No alarm
             ID_ALARM_KIND_INPUT_UPPER = 1,                      // 1:Input upper limit alarm
             ID_ALARM_KIND_INPUT_LOWER = 2,                      // 2:Input lower limit alarm
             ID_ALARM_KIND_DEVIATION_UPPER = 3,                  // 3:Deviation upper limit alarm
@@ -973,15 +964,11 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         }
 
         /// <summary>
-        /// Special communication unit
+        /// Result of the sensor compensation dialog
         /// </summary>
         public enum SENSORCOMP_DIALOG_RESULT
         {
             SENSORCOMP_DIALOG_RESULT_CANCELL    = 0,
-            /// <summary>
-            /// Takes 1 implicitly, after CANCELL. A member inserted ahead of it would shift it onto
-            /// SUCCESS at 2.
-            /// </summary>
             SENSORCOMP_DIALOG_RESULT_FAIL,
             SENSORCOMP_DIALOG_RESULT_SUCCESS    = 2
         }

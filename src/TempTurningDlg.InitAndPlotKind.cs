@@ -95,7 +95,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             this.Text = m_stringTable.GetString(Mileria.GXW3.Resource.StringTable.Managed.GXW3StringID.THTC_GXW3_MENU_TITLE) + "(" +
                 m_stringTable.GetString(Mileria.GXW3.Resource.StringTable.Managed.GXW3StringID.THTC_GXW3_MENU_LBL_SCAN) + ")";
 
-            // プロトコル開始終了
+            // プロット開始終了
             m_label_ProtStatus.Text = m_stringTable.GetString(Mileria.GXW3.Resource.StringTable.Managed.GXW3StringID.THTC_LBL_PROT_STATUS);
             m_button_ProtStatus.Text = m_stringTable.GetString(Mileria.GXW3.Resource.StringTable.Managed.GXW3StringID.THTC_MNU_OPERATION_START);
 
@@ -114,7 +114,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             m_engUnit_Left = ENG_UNIT.PERCENT;
             m_minInc_Left = MIN_INC.ZERO;
 
-            // プロトコル周期(ms)
+            // プロット周期(ms)
             m_dProtInterval = TEMPTURNING_PROTTIMER_VAL;
 
             // 表示単位・最小分解能（CHチャネル）
@@ -217,7 +217,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             // is current.
             if (m_bIs_First_Prot)
             {
-                // 初回プロトコルの場合、X軸の表示範囲を設定する
+                // 初回プロットの場合、X軸の表示範囲を設定する
                 double dStart = m_ProtStart_DateTime.ToOADate();
                 chart.ChartAreas[0].AxisX.Minimum = dStart;
                 // OADate values count days, so adding 0.125 opens a three-hour X window from the
@@ -523,7 +523,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                 bRet = false;
             }
 
-            // 拡張型判定の場合は、プロトコルで引く対象にはしない
+            // 拡張型判定の場合は、プロットで引く対象にはしない
             // 上記以外だとAskの文字が入ってしまうために、バッファーメモリからの取得では
             // 拡張型かどうかの判定をしない（拡張フラグ+グラフ表示で判定する）
             if (bAppendChar)
@@ -659,7 +659,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
             return conditionMode;
         }
 
-        /// <summary>モニタ画面から取得した値を元にプロトコルの種別を取得する</summary>
+        /// <summary>モニタ画面から取得した値を元にプロットの種別を取得する</summary>
         /// <param name="GridData"></param>
         /// <param name="eRetProt"></param>
         /// <param name="bProted">プロト開始済みか否かの判定用(取得元の判定用)</param>
@@ -714,7 +714,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
                 // than a device read, so only the device path can return false.
                 if (bProted)
                 {
-                    // プロトコル開始後
+                    // プロット開始後
                     iAlarmMode = GetAlarmModeForSamplingData(GridData.iCH, ASNo);
                 }
                 else
@@ -735,7 +735,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         }
 
         /// <summary>
-        /// アラームモード取得(プロトコル開始後はAL.Setの値はキャッシュから取得)
+        /// アラームモード取得(プロット開始後はAL.Setの値はキャッシュから取得)
         /// </summary>
         /// <param name="iCh">CH値のインデックス</param>
         /// <param name="ASNo">AL.Set値のインデックス</param>
@@ -825,10 +825,10 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         }
         
         /// <summary>
-        /// プロトコル種別から目標値を獲得する処理
+        /// プロット種別から目標値を獲得する処理
         /// </summary>
         /// <param name="iCh">CH</param>
-        /// <param name="protkind">プロトコル種別</param>
+        /// <param name="protkind">プロット種別</param>
         /// <param name="sTargetVal">目標値 SV</param>
         /// <param name="bProted">プロト後かfalse</param>
         /// <param name="iPos">プロト後のみ有効</param>
@@ -884,7 +884,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         }
 
         /// <summary>
-        /// プロトコル種別用のレンジを取得する
+        /// プロット種別用のレンジを取得する
         /// </summary>
         private bool GetRange(int iCh, PROTKIND protkind, GRID_DATA GridData, ref int[] range, bool bProted = false)
         {

@@ -60,36 +60,16 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         public short m_controlMode_GR2;
         //効果のユニットコード
         protected const uint TEMPTURNING_UNITCODE_R60TCTRT2TT2 = 0x60A0;
-        /// <summary>
-        /// Each BW code is the code just before it plus 1, such as 0x60A0 to 0x60A1.
-        /// </summary>
         protected const uint TEMPTURNING_UNITCODE_R60TCTRT2TT2BW = 0x60A1;
-        /// <summary>
-        /// This code starts the second pair of plain codes, 0x60A2 and 0x60A3, in the same order as
-        /// the first pair.
-        /// </summary>
         protected const uint TEMPTURNING_UNITCODE_R60TCRT4 = 0x60A2;
         protected const uint TEMPTURNING_UNITCODE_R60TCRT4BW = 0x60A3;
         // ユニットコード
         protected uint m_unitCode;
-        /// <summary>
-        /// Each QMODE code is its plain counterpart plus 4, in the same order: 0x60A0 pairs with
-        /// 0x60A4, up to 0x60A3 with 0x60A7. The plain codes fill 0x60A0–0x60A3 and the QMODE codes
-        /// fill 0x60A4–0x60A7.
-        /// </summary>
         protected const uint TEMPTURNING_UNITCODE_R60TCTRT2TT2_QMODE = 0X60A4;
         protected const uint TEMPTURNING_UNITCODE_R60TCTRT2TT2BW_QMODE = 0X60A5;
         protected const uint TEMPTURNING_UNITCODE_R60TCRT4_QMODE = 0X60A6;
         protected const uint TEMPTURNING_UNITCODE_R60TCRT4BW_QMODE = 0X60A7;
-        /// <summary>
-        /// These two codes sit apart from the 0x60A0–0x60A7 block. Like the others they are uint,
-        /// so they compare directly with m_unitCode. CODE_FORMAT prints them as four upper-case hex
-        /// digits, such as "61C0".
-        /// </summary>
         protected const uint UNITCODE_FX5_4LC = 0x61C0;
-        /// <summary>
-        /// This value is 0x61C0 plus 2. No constant here uses 0x61C1.
-        /// </summary>
         protected const uint UNITCODE_FX5_4LC_FX3 = 0x61C2;
         // プロットタイマー周期[ms]特定ユニット用
         protected const int TEMPTURNING_PROTTIMER_VAL = 5000;
@@ -107,7 +87,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         private const double TEMPTURNING_DATETIME_CONV_VALUE_HOUR = 0.0416666667;
         // 最大ヒストリ数
         private const int MAX_HISTORY = 3600 * 3;
-        // モニター点数/CH（固定値）
+        // グラフのマーカーサイズ
         private const int MARKER_SIZE = 3;
         // 標準(CSVファイル名) パス文字列
         protected const string DEFAULT_PATH_STRING = @"C:\";
