@@ -12,7 +12,7 @@ using Xunit;
 namespace TempTurning.Tests
 {
     /// <summary>
-    /// The rules the jobs rest on: range text cut and axis steps, plot kinds and their
+    /// The rules the tool's tasks rest on: range text cut and axis steps, plot kinds and their
     /// conversions, the scaling and lookup of written cells, the refusal of the FX3 unit and the
     /// messages of the plot and save branches.
     /// </summary>

@@ -12,9 +12,9 @@ using Xunit;
 namespace TempTurning.Tests
 {
     /// <summary>
-    /// One test per job of shared/jobs.md, each through the dialog as the host opens it.
+    /// One test per task of the tool, each through the dialog as the host opens it.
     /// </summary>
-    public class JobTests
+    public class DialogTests
     {
         private static Chart Buffer(TempTurningDlg dlg)
         {
@@ -31,7 +31,7 @@ namespace TempTurning.Tests
         }
 
         [Fact]
-        public void Job01_OpenShowsUnitChartsGridsAndStartsMonitoring()
+        public void OpenShowsUnitChartsGridsAndStartsMonitoring()
         {
             Ui.Run(() =>
             {
@@ -48,7 +48,7 @@ namespace TempTurning.Tests
         }
 
         [Fact]
-        public void Job02_MonitorTickShowsValuesWithUnitAndDecimals()
+        public void MonitorTickShowsValuesWithUnitAndDecimals()
         {
             Ui.Run(() =>
             {
@@ -73,7 +73,7 @@ namespace TempTurning.Tests
         }
 
         [Fact]
-        public void Job03_EditedCellsReachTheModuleAndComeBack()
+        public void EditedCellsReachTheModuleAndComeBack()
         {
             Ui.Run(() =>
             {
@@ -104,7 +104,7 @@ namespace TempTurning.Tests
         }
 
         [Fact]
-        public void Job04_PlotTracesMonitoredValuesUntilStopped()
+        public void PlotTracesMonitoredValuesUntilStopped()
         {
             Ui.Run(() =>
             {
@@ -121,7 +121,7 @@ namespace TempTurning.Tests
         }
 
         [Fact]
-        public void Job05_TraceClearLeavesOnlyThePlaceholders()
+        public void TraceClearLeavesOnlyThePlaceholders()
         {
             Ui.Run(() =>
             {
@@ -134,7 +134,7 @@ namespace TempTurning.Tests
         }
 
         [Fact]
-        public void Job06_SaveWritesTheTraceAsCsv()
+        public void SaveWritesTheTraceAsCsv()
         {
             Ui.Run(() =>
             {
@@ -154,7 +154,7 @@ namespace TempTurning.Tests
         }
 
         [Fact]
-        public void Job07_OpenBringsBackGridChartsColoursAndVisibility()
+        public void OpenBringsBackGridChartsColoursAndVisibility()
         {
             Ui.Run(() =>
             {
@@ -198,7 +198,7 @@ namespace TempTurning.Tests
         }
 
         [Fact]
-        public void Job08_CursorShowsTracedValuesAndScrollMovesBothCharts()
+        public void CursorShowsTracedValuesAndScrollMovesBothCharts()
         {
             Ui.Run(() =>
             {
@@ -228,7 +228,7 @@ namespace TempTurning.Tests
         }
 
         [Fact]
-        public void Job09_MonitorSettingsChangeAxesAndIntervalAndBadInputChangesNothing()
+        public void MonitorSettingsChangeAxesAndIntervalAndBadInputChangesNothing()
         {
             Ui.Run(() =>
             {
@@ -264,7 +264,7 @@ namespace TempTurning.Tests
         }
 
         [Fact]
-        public void Job10_RegistrationAddsAnItemThatIsMonitoredAndTracedAndRemovesIt()
+        public void RegistrationAddsAnItemThatIsMonitoredAndTracedAndRemovesIt()
         {
             Ui.Run(() =>
             {
@@ -296,7 +296,7 @@ namespace TempTurning.Tests
 
 
         [Fact]
-        public void Job11_ContextMenuDeletesAnItemAndSwitchesItsGraph()
+        public void ContextMenuDeletesAnItemAndSwitchesItsGraph()
         {
             Ui.Run(() =>
             {
@@ -331,7 +331,7 @@ namespace TempTurning.Tests
         }
 
         [Fact]
-        public void Job12_ErrorDetailShowsCauseAndActionOfTheModuleCodes()
+        public void ErrorDetailShowsCauseAndActionOfTheModuleCodes()
         {
             Ui.Run(() =>
             {
@@ -345,7 +345,7 @@ namespace TempTurning.Tests
         }
 
         [Fact]
-        public void Job13_ErrorClearClearsTheModuleAfterConfirmation()
+        public void ErrorClearClearsTheModuleAfterConfirmation()
         {
             Ui.Run(() =>
             {
@@ -372,7 +372,7 @@ namespace TempTurning.Tests
         }
 
         [Fact]
-        public void Job14_SensorCompensationWritesTheChannelValues()
+        public void SensorCompensationWritesTheChannelValues()
         {
             Ui.Run(() =>
             {
@@ -397,7 +397,7 @@ namespace TempTurning.Tests
         }
 
         [Fact]
-        public void Job15_CloseStopsTimersAndMonitoring()
+        public void CloseStopsTimersAndMonitoring()
         {
             Ui.Run(() =>
             {
