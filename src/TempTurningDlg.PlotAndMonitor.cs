@@ -97,9 +97,9 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.T
         private void LocalShowChartForBand(ref Chart Chart, int iSeriesIndex, double XValue, double YValue, short sTargetVal, double dTargetMinInc)
         {
             double dTargetVal = sTargetVal / Math.Pow(10, dTargetMinInc);
-            // Upper and lower lines go to series iSeriesIndex and iSeriesIndex + 1, so the lower series must
-            // directly follow the upper one in the collection. The lower one copies the upper
-            // one's visibility.
+            // Upper and lower lines go to series iSeriesIndex and iSeriesIndex + 1, so the lower
+            // series must directly follow the upper one in the collection. The lower one copies the
+            // upper one's visibility.
             double dUpperValue = dTargetVal + YValue;
             double dLowerValue = dTargetVal - YValue;
             Chart.Series[iSeriesIndex].Points.Add(new DataPoint(XValue, dUpperValue));
